@@ -1,0 +1,9 @@
+using Core.Bases.Service;
+using Entities.Model;
+
+namespace BLL.Services
+{
+    public interface IWarningService : IService<Warning>
+    {
+    }
+}

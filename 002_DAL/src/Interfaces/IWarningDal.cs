@@ -1,0 +1,9 @@
+using Core.Bases.Interface;
+using Entities.Model;
+
+namespace DAL.Interfaces
+{
+    public interface IWarningDal : IRepository<Warning>
+    {
+    }
+}

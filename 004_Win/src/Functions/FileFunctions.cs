@@ -504,7 +504,7 @@ namespace Win.Functions
 
             switch (fileType)
             {
-                case FileType.Excel2007:
+                case FileType.ExcelStandard:
                     {
                         // Default export keeps data-aware output, while the Excel2007Super case
                         // uses WYSIWYG to copy the on-screen look. Text mode writes cell values as
@@ -541,7 +541,7 @@ namespace Win.Functions
 
                         break;
                     }
-                case FileType.Excel2007Super:
+                case FileType.ExcelFormatted:
                     {
                         XlsxExportOptionsEx exportOptions = new XlsxExportOptionsEx
                         {
@@ -572,7 +572,7 @@ namespace Win.Functions
                         }
                         break;
                     }
-                case FileType.Csv:
+                case FileType.ExcelNotFormatted:
                     {
                         CsvExportOptionsEx exportOptions = new CsvExportOptionsEx
                         {
@@ -602,7 +602,7 @@ namespace Win.Functions
                         }
                         break;
                     }
-                case FileType.Word:
+                case FileType.WordFile:
                     {
                         fileFormatName.Filter = "Word Documents (*.docx)|*.docx";
                         fileFormatName.FileName = "PipeX_Export-" + DateTime.Today.ToString("MM-dd-yyyy");
@@ -628,7 +628,7 @@ namespace Win.Functions
                         break;
 
                     }
-                case FileType.Pdf:
+                case FileType.PdfFile:
                     {
                         fileFormatName.Filter = "Pdf Documents (*.pdf)|*.pdf";
                         fileFormatName.FileName = "PipeX_Export-" + DateTime.Today.ToString("MM-dd-yyyy");
@@ -653,7 +653,7 @@ namespace Win.Functions
                         }
                         break;
                     }
-                case FileType.Txt:
+                case FileType.TxtFile:
                     {
                         fileFormatName.Filter = "Text Documents (*.txt)|*.txt";
                         fileFormatName.FileName = "PipeX_Export-" + DateTime.Today.ToString("MM-dd-yyyy");

@@ -320,18 +320,18 @@ namespace Win.Functions
                     // A warning is added only when none of that kind already exists for the edge
                     // and the pump has that limit enabled, so repeated runs do not create
                     // duplicates.
-                    if (!worker.WarningService.Exist(c => c.EdgeCalculationId == edgeCalc.Id && c.WarningNote == WarningNote.HighFlowVelocity) && edgeCalc.Pump.IsHighVelocityLimited)
+                    if (!worker.WarningService.Exist(c => c.EdgeCalculationId == edgeCalc.Id && c.WarningNote == WarningNote.HighVelocity) && edgeCalc.Pump.IsHighVelocityLimited)
                     {
-                        worker.WarningService.Add(new Warning { Id = Guid.NewGuid(), EdgeCalculationId = edgeCalc.Id, WarningNote = WarningNote.HighFlowVelocity, Mark = false });
+                        worker.WarningService.Add(new Warning { Id = Guid.NewGuid(), EdgeCalculationId = edgeCalc.Id, WarningNote = WarningNote.HighVelocity, Mark = false });
                     }
                 }
 
                 //if low velocity
                 if (edgeCalc.Velocity < lowVelocity && edgeCalc.Velocity > 0)
                 {
-                    if (!worker.WarningService.Exist(c => c.EdgeCalculationId == edgeCalc.Id && c.WarningNote == WarningNote.LowFlowVelocity) && edgeCalc.Pump.IsLowVelocityLimited)
+                    if (!worker.WarningService.Exist(c => c.EdgeCalculationId == edgeCalc.Id && c.WarningNote == WarningNote.LowVelocity) && edgeCalc.Pump.IsLowVelocityLimited)
                     {
-                        worker.WarningService.Add(new Warning { Id = Guid.NewGuid(), EdgeCalculationId = edgeCalc.Id, WarningNote = WarningNote.LowFlowVelocity, Mark = false });
+                        worker.WarningService.Add(new Warning { Id = Guid.NewGuid(), EdgeCalculationId = edgeCalc.Id, WarningNote = WarningNote.LowVelocity, Mark = false });
                     }
                 }
 
@@ -356,12 +356,12 @@ namespace Win.Functions
 
                 if (edgeCalc.Velocity < highVelocity && worker.WarningService.Exist(c => c.EdgeCalculationId == edgeCalc.Id) || !edgeCalc.Pump.IsHighVelocityLimited)
                 {
-                    worker.WarningService.Delete(c => c.EdgeCalculationId == edgeCalc.Id && c.WarningNote == WarningNote.HighFlowVelocity);
+                    worker.WarningService.Delete(c => c.EdgeCalculationId == edgeCalc.Id && c.WarningNote == WarningNote.HighVelocity);
                 }
 
                 if (edgeCalc.Velocity > lowVelocity && worker.WarningService.Exist(c => c.EdgeCalculationId == edgeCalc.Id) || !edgeCalc.Pump.IsLowVelocityLimited)
                 {
-                    worker.WarningService.Delete(c => c.EdgeCalculationId == edgeCalc.Id && c.WarningNote == WarningNote.LowFlowVelocity);
+                    worker.WarningService.Delete(c => c.EdgeCalculationId == edgeCalc.Id && c.WarningNote == WarningNote.LowVelocity);
                 }
                 //del frictionloss warning
 
@@ -382,8 +382,8 @@ namespace Win.Functions
 
             // Counts are read after the loop's commits so they reflect the warnings just added and
             // removed.
-            pump.HighVelocityNo = worker.WarningService.GetList(c => c.EdgeCalculation.PumpId == pump.Id && c.WarningNote == WarningNote.HighFlowVelocity).Count();
-            pump.LowVelocityNo = worker.WarningService.GetList(c => c.EdgeCalculation.PumpId == pump.Id && c.WarningNote == WarningNote.LowFlowVelocity).Count();
+            pump.HighVelocityNo = worker.WarningService.GetList(c => c.EdgeCalculation.PumpId == pump.Id && c.WarningNote == WarningNote.HighVelocity).Count();
+            pump.LowVelocityNo = worker.WarningService.GetList(c => c.EdgeCalculation.PumpId == pump.Id && c.WarningNote == WarningNote.LowVelocity).Count();
             pump.HighUnitFrictionLossNo = worker.WarningService.GetList(c => c.EdgeCalculation.PumpId == pump.Id && c.WarningNote == WarningNote.HighUnitFrictionLoss).Count();
             pump.LowUnitFrictionLossNo = worker.WarningService.GetList(c => c.EdgeCalculation.PumpId == pump.Id && c.WarningNote == WarningNote.LowUnitFrictionLoss).Count();
             worker.PumpService.AddOrUpdate(pump);
@@ -409,18 +409,18 @@ namespace Win.Functions
                 //if high velocity
                 if (edgeCalc.Velocity > highVelocity)
                 {
-                    if (!worker.WarningService.Exist(c => c.EdgeCalculationId == edgeCalc.Id && c.WarningNote == WarningNote.HighFlowVelocity) && edgeCalc.Pump.IsHighVelocityLimited)
+                    if (!worker.WarningService.Exist(c => c.EdgeCalculationId == edgeCalc.Id && c.WarningNote == WarningNote.HighVelocity) && edgeCalc.Pump.IsHighVelocityLimited)
                     {
-                        worker.WarningService.Add(new Warning { Id = Guid.NewGuid(), EdgeCalculationId = edgeCalc.Id, WarningNote = WarningNote.HighFlowVelocity, Mark = false });
+                        worker.WarningService.Add(new Warning { Id = Guid.NewGuid(), EdgeCalculationId = edgeCalc.Id, WarningNote = WarningNote.HighVelocity, Mark = false });
                     }
                 }
 
                 //if low velocity
                 if (edgeCalc.Velocity < lowVelocity && edgeCalc.Velocity > 0)
                 {
-                    if (!worker.WarningService.Exist(c => c.EdgeCalculationId == edgeCalc.Id && c.WarningNote == WarningNote.LowFlowVelocity) && edgeCalc.Pump.IsLowVelocityLimited)
+                    if (!worker.WarningService.Exist(c => c.EdgeCalculationId == edgeCalc.Id && c.WarningNote == WarningNote.LowVelocity) && edgeCalc.Pump.IsLowVelocityLimited)
                     {
-                        worker.WarningService.Add(new Warning { Id = Guid.NewGuid(), EdgeCalculationId = edgeCalc.Id, WarningNote = WarningNote.LowFlowVelocity, Mark = false });
+                        worker.WarningService.Add(new Warning { Id = Guid.NewGuid(), EdgeCalculationId = edgeCalc.Id, WarningNote = WarningNote.LowVelocity, Mark = false });
                     }
                 }
 
@@ -445,12 +445,12 @@ namespace Win.Functions
 
                 if (edgeCalc.Velocity < highVelocity && worker.WarningService.Exist(c => c.EdgeCalculationId == edgeCalc.Id) || !edgeCalc.Pump.IsHighVelocityLimited)
                 {
-                    worker.WarningService.Delete(c => c.EdgeCalculationId == edgeCalc.Id && c.WarningNote == WarningNote.HighFlowVelocity);
+                    worker.WarningService.Delete(c => c.EdgeCalculationId == edgeCalc.Id && c.WarningNote == WarningNote.HighVelocity);
                 }
 
                 if (edgeCalc.Velocity > lowVelocity && worker.WarningService.Exist(c => c.EdgeCalculationId == edgeCalc.Id) || !edgeCalc.Pump.IsLowVelocityLimited)
                 {
-                    worker.WarningService.Delete(c => c.EdgeCalculationId == edgeCalc.Id && c.WarningNote == WarningNote.LowFlowVelocity);
+                    worker.WarningService.Delete(c => c.EdgeCalculationId == edgeCalc.Id && c.WarningNote == WarningNote.LowVelocity);
                 }
                 //del frictionloss warning
 
@@ -466,8 +466,8 @@ namespace Win.Functions
 
                 worker.Commit();
             }
-            pump.HighVelocityNo = worker.WarningService.GetList(c => c.EdgeCalculation.PumpId == pump.Id && c.WarningNote == WarningNote.HighFlowVelocity).Count();
-            pump.LowVelocityNo = worker.WarningService.GetList(c => c.EdgeCalculation.PumpId == pump.Id && c.WarningNote == WarningNote.LowFlowVelocity).Count();
+            pump.HighVelocityNo = worker.WarningService.GetList(c => c.EdgeCalculation.PumpId == pump.Id && c.WarningNote == WarningNote.HighVelocity).Count();
+            pump.LowVelocityNo = worker.WarningService.GetList(c => c.EdgeCalculation.PumpId == pump.Id && c.WarningNote == WarningNote.LowVelocity).Count();
             pump.HighUnitFrictionLossNo = worker.WarningService.GetList(c => c.EdgeCalculation.PumpId == pump.Id && c.WarningNote == WarningNote.HighUnitFrictionLoss).Count();
             pump.LowUnitFrictionLossNo = worker.WarningService.GetList(c => c.EdgeCalculation.PumpId == pump.Id && c.WarningNote == WarningNote.LowUnitFrictionLoss).Count();
             worker.PumpService.AddOrUpdate(pump);

@@ -19,7 +19,7 @@ namespace Win.Functions
         /// </summary>
         public static void AddPathsAndPathEdgesAndNodes(PipexWorker worker, Pump pump)
         {
-            if (pump.SystemType == SystemType.Closedsystem)
+            if (pump.SystemType == SystemType.ClosedSystem)
             {
                 // Existing paths are cleared first so that a rerun rebuilds them rather than
                 // adding duplicates.
@@ -56,17 +56,17 @@ namespace Win.Functions
 
                 // With no start or terminal node, the method returns after the old paths have
                 // already been deleted, so the pump is left with none.
-                if (!edges.Any(c => c.StartNode.NodesType == NodesType.Start) ||
-                    !edges.Any(c => c.EndNode.NodesType == NodesType.Terminal))
+                if (!edges.Any(c => c.StartNode.NodesType == NodesType.Source) ||
+                    !edges.Any(c => c.EndNode.NodesType == NodesType.End))
                 {
                     return;
                 }
                 // The pump must have exactly one edge leaving a Start node. Its node number is the
                 // search source.
-                int startNodeValue = worker.EdgeCalculationService.Get(c => c.PumpId == pump.Id && c.StartNode.NodesType == NodesType.Start, c => c.StartNode).StartNode.NodeNo;
+                int startNodeValue = worker.EdgeCalculationService.Get(c => c.PumpId == pump.Id && c.StartNode.NodesType == NodesType.Source, c => c.StartNode).StartNode.NodeNo;
 
 
-                foreach (var item in edges.Where(c => c.EndNode.NodesType == NodesType.Step))
+                foreach (var item in edges.Where(c => c.EndNode.NodesType == NodesType.HeatExchange))
                 {
 
 
@@ -77,7 +77,7 @@ namespace Win.Functions
 
                     // The target is always the first terminal node found, so every closed-loop
                     // path ends at that same node.
-                    int endNodeValue = edges.Where(c => c.EndNode.NodesType == NodesType.Terminal).FirstOrDefault().EndNode.NodeNo;
+                    int endNodeValue = edges.Where(c => c.EndNode.NodesType == NodesType.End).FirstOrDefault().EndNode.NodeNo;
 
                     // If the terminal can no longer be reached, this step gets no path and the
                     // loop moves on.
@@ -86,7 +86,7 @@ namespace Win.Functions
                         foreach (var edge in pathsDij)
                         {
                             var edgeCalculation = edges.Where(c => c.StartNode.NodeNo == edge.Source && c.EndNode.NodeNo == edge.Target).FirstOrDefault();
-                            if (edgeCalculation.EndNode.NodesType == NodesType.Step)
+                            if (edgeCalculation.EndNode.NodesType == NodesType.HeatExchange)
                             {
                                 // Removing the step vertex also drops its edges from the graph.
                                 // The next search must then route around this heat exchanger, so
@@ -103,9 +103,9 @@ namespace Win.Functions
                             Id = newPathId,
                             PumpId = pump.Id,
                             PathNo = worker.PathService.Exist(c => c.PumpId == pump.Id) ? worker.PathService.GetList(c => c.PumpId == pump.Id, c => c.Pump).Max(c => c.PathNo) + 1 : 1,
-                            PathStartNodeId = worker.NodeService.Get(c => c.PumpId == pump.Id && c.NodesType == NodesType.Start).Id,
+                            PathStartNodeId = worker.NodeService.Get(c => c.PumpId == pump.Id && c.NodesType == NodesType.Source).Id,
                             PathHeatExchangeNodeId = worker.NodeService.Get(c => c.PumpId == pump.Id && c.NodeNo == vertex).Id,
-                            PathEndNodeId = worker.NodeService.Get(c => c.PumpId == pump.Id && c.NodesType == NodesType.Terminal).Id
+                            PathEndNodeId = worker.NodeService.Get(c => c.PumpId == pump.Id && c.NodesType == NodesType.End).Id
                         });
 
                         // The Path row is committed before its PathEdges, which reference it by
@@ -151,7 +151,7 @@ namespace Win.Functions
                         // type is Closedsystem, so the value is always zero here. Example for an
                         // open system: highest end elevation 12, start elevation 2, density 1.0
                         // gives (12 - 2) * 9.807 * 1.0 = 98.07.
-                        newPath.PathStaticPressure = pump.SystemType != SystemType.OpenSystem ? 0 : (worker.PathEdgeService.GetList(c => c.PathId == newPath.Id, c => c.EdgeEndNode).Max(c => c.EdgeEndNode.Elevation) - worker.NodeService.GetList(c => c.PumpId == pump.Id && c.NodesType == NodesType.Start).FirstOrDefault().Elevation) * 9.807 * pump.AverageRelativeDensity;
+                        newPath.PathStaticPressure = pump.SystemType != SystemType.OpenSystem ? 0 : (worker.PathEdgeService.GetList(c => c.PathId == newPath.Id, c => c.EdgeEndNode).Max(c => c.EdgeEndNode.Elevation) - worker.NodeService.GetList(c => c.PumpId == pump.Id && c.NodesType == NodesType.Source).FirstOrDefault().Elevation) * 9.807 * pump.AverageRelativeDensity;
                         // The total adds equipment losses (Opd) and static pressure to the pipe
                         // drop. Example: 4.3 + 2.0 + 0 = 6.3.
                         newPath.PathTotalPd = newPath.PathFrictionLoss + newPath.PathFittingsLoss + newPath.PathOpd + newPath.PathStaticPressure;
@@ -206,16 +206,16 @@ namespace Win.Functions
 
             Func<TaggedEdge<int, int>, double> edgeWeight = edge => 1;
 
-            if (!edges.Any(c => c.StartNode.NodesType == NodesType.Start))
+            if (!edges.Any(c => c.StartNode.NodesType == NodesType.Source))
             {
                 return;
             }
-            int startNodeValue = worker.EdgeCalculationService.Get(c => c.PumpId == pump.Id && c.StartNode.NodesType == NodesType.Start, c => c.StartNode).StartNode.NodeNo;
+            int startNodeValue = worker.EdgeCalculationService.Get(c => c.PumpId == pump.Id && c.StartNode.NodesType == NodesType.Source, c => c.StartNode).StartNode.NodeNo;
             // The search is computed once because the graph is never changed in this method.
             var tryGetPaths = graph.ShortestPathsDijkstra(edgeWeight, startNodeValue);
 
             // Each edge ending at an End or Step node gives its own path to that node.
-            foreach (var e in edges.Where(c=>c.EndNode.NodesType==NodesType.End || c.EndNode.NodesType == NodesType.Step))
+            foreach (var e in edges.Where(c=>c.EndNode.NodesType==NodesType.End || c.EndNode.NodesType == NodesType.HeatExchange))
             {
                 int endNodeValue = e.EndNode.NodeNo;
 
@@ -229,7 +229,7 @@ namespace Win.Functions
                         Id = newPathId,
                         PumpId = pump.Id,
                         PathNo = worker.PathService.Exist(c => c.PumpId == pump.Id) ? worker.PathService.GetList(c => c.PumpId == pump.Id, c => c.Pump).Max(c => c.PathNo) + 1 : 1,
-                        PathStartNodeId = worker.NodeService.Get(c => c.PumpId == pump.Id && c.NodesType == NodesType.Start).Id,
+                        PathStartNodeId = worker.NodeService.Get(c => c.PumpId == pump.Id && c.NodesType == NodesType.Source).Id,
                         PathEndNodeId = e.EndNodeId
                     });
 
@@ -268,7 +268,7 @@ namespace Win.Functions
                     pump.AverageRelativeDensity = worker.EdgeCalculationService.Exist(c => c.PumpId == pump.Id)? worker.EdgeCalculationService.GetList(c => c.PumpId == pump.Id).Average(c => c.RelativeDensity):0;
                     // The rise is measured from the start node to the highest end node on the
                     // path. A negative rise gives negative static pressure.
-                    newPath.PathStaticPressure = pump.SystemType != SystemType.OpenSystem ? 0 : (worker.PathEdgeService.GetList(c => c.PathId == newPath.Id, c => c.EdgeEndNode).Max(c => c.EdgeEndNode.Elevation) - worker.NodeService.GetList(c => c.PumpId == pump.Id && c.NodesType == NodesType.Start).FirstOrDefault().Elevation) * 9.807 * pump.AverageRelativeDensity;
+                    newPath.PathStaticPressure = pump.SystemType != SystemType.OpenSystem ? 0 : (worker.PathEdgeService.GetList(c => c.PathId == newPath.Id, c => c.EdgeEndNode).Max(c => c.EdgeEndNode.Elevation) - worker.NodeService.GetList(c => c.PumpId == pump.Id && c.NodesType == NodesType.Source).FirstOrDefault().Elevation) * 9.807 * pump.AverageRelativeDensity;
                     newPath.PathTotalPd = newPath.PathFrictionLoss + newPath.PathFittingsLoss + newPath.PathOpd + newPath.PathStaticPressure;
                     worker.Commit();
                 }

@@ -23,7 +23,6 @@ using Win.Forms.CalculationForms.EntryForms;
 using Win.Forms.PumpForms;
 using Win.Forms.OptionForms;
 using DevExpress.XtraBars.Docking;
-using Entities.ViewModel;
 using System.Data.Entity.Migrations;
 using System.Data.Entity;
 using Win.Forms.Reports;
@@ -321,37 +320,37 @@ namespace Win.Forms.CalculationForms
 
             if (e.Item == bbiExcelStandard)
             {
-                FileFunctions.ExportGrid(bgvEdgeCalculation, FileType.Excel, e.Item.Caption, this.Text);
+                FileFunctions.ExportGrid(bgvEdgeCalculation, FileType.ExcelStandard, e.Item.Caption, this.Text);
                 return;
             }
 
             if (e.Item == bbiExcelFormatted)
             {
-                FileFunctions.ExportGrid(bgvEdgeCalculation, FileType.ExcelX, e.Item.Caption, this.Text);
+                FileFunctions.ExportGrid(bgvEdgeCalculation, FileType.ExcelFormatted, e.Item.Caption, this.Text);
                 return;
             }
 
             if (e.Item == bbiExcelCsv)
             {
-                FileFunctions.ExportGrid(bgvEdgeCalculation, FileType.Csv, e.Item.Caption, this.Text);
+                FileFunctions.ExportGrid(bgvEdgeCalculation, FileType.ExcelNotFormatted, e.Item.Caption, this.Text);
                 return;
             }
 
             if (e.Item == bbiWord)
             {
-                FileFunctions.ExportGrid(bgvEdgeCalculation, FileType.Word, e.Item.Caption, this.Text);
+                FileFunctions.ExportGrid(bgvEdgeCalculation, FileType.WordFile, e.Item.Caption, this.Text);
                 return;
             }
 
             if (e.Item == bbiPdf)
             {
-                FileFunctions.ExportGrid(bgvEdgeCalculation, FileType.Pdf, e.Item.Caption, this.Text);
+                FileFunctions.ExportGrid(bgvEdgeCalculation, FileType.PdfFile, e.Item.Caption, this.Text);
                 return;
             }
 
             if (e.Item == bbiText)
             {
-                FileFunctions.ExportGrid(bgvEdgeCalculation, FileType.Text, e.Item.Caption, this.Text);
+                FileFunctions.ExportGrid(bgvEdgeCalculation, FileType.TxtFile, e.Item.Caption, this.Text);
                 return;
             }
             #endregion

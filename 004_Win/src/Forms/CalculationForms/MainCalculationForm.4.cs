@@ -78,7 +78,7 @@ namespace Win.Forms.CalculationForms
             {
                 // With neither a source nor, for a liquid system, a target, a single combined
                 // message is shown instead of two.
-                if (!worker.EdgeCalculationService.Exist(c => c.PumpId == currentPump.Id && c.EndNode.NodesType == Entities.Enums.NodesType.Target) && currentPump.SystemType == Entities.Enums.SystemType.Liquid)
+                if (!worker.EdgeCalculationService.Exist(c => c.PumpId == currentPump.Id && c.EndNode.NodesType == Entities.Enums.NodesType.End) && currentPump.SystemType == Entities.Enums.SystemType.ClosedSystem)
                 {
                     XtraMessageBox.Show(WarningMessages.NoSourceEndNode, "PipeX", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
@@ -87,7 +87,7 @@ namespace Win.Forms.CalculationForms
                     XtraMessageBox.Show(WarningMessages.NoSourceNode, "PipeX", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
-            else if (!worker.EdgeCalculationService.Exist(c => c.PumpId == currentPump.Id && c.EndNode.NodesType == Entities.Enums.NodesType.Target) && currentPump.SystemType == Entities.Enums.SystemType.Liquid)
+            else if (!worker.EdgeCalculationService.Exist(c => c.PumpId == currentPump.Id && c.EndNode.NodesType == Entities.Enums.NodesType.End) && currentPump.SystemType == Entities.Enums.SystemType.ClosedSystem)
             {
                 XtraMessageBox.Show(WarningMessages.NoEndNode, "PipeX", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }

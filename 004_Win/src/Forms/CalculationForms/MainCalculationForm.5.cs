@@ -13,12 +13,8 @@ using Win.Properties;
 using BLL.Managers;
 using BLL.Workers;
 
-using Entities.Auth;
 using Entities.Model;
 using Entities.Enums;
-using Entities.Helpers.Grid;
-using Entities.Helpers.Model;
-using Entities.Helpers.Report.Model;
 
 using static Win.Functions.GridFunctions;
 
@@ -39,10 +35,8 @@ using DevExpress.Utils.Drawing;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars.Alerter;
 using QuikGraph.Algorithms;
-using Entities.Helpers.Graph.Wrapper;
 using DevExpress.XtraBars.Ribbon;
 using QuikGraph.Collections;
-using Entities.Settings;
 
 
 
@@ -325,12 +319,12 @@ namespace Win.Forms.CalculationForms
 
                 // A Booster or Valve node may start an edge only when the pump's system type is
                 // Source.
-                if (worker.NodeService.Get(c => c.Id == (Guid)e.Value).NodesType == NodesType.Booster || worker.NodeService.Get(c => c.Id == (Guid)e.Value).NodesType == NodesType.Valve)
+                if (worker.NodeService.Get(c => c.Id == (Guid)e.Value).NodesType == NodesType.End || worker.NodeService.Get(c => c.Id == (Guid)e.Value).NodesType == NodesType.End)
                 {
-                    if (currentPump.SystemType != SystemType.Source)
+                    if (currentPump.SystemType != SystemType.OpenSystem)
                     {
-                        e.Valid = (worker.NodeService.Get(c => c.Id == (Guid)e.Value).NodesType == NodesType.Booster || worker.NodeService.Get(c => c.Id == (Guid)e.Value).NodesType == NodesType.Valve) == false
-                                || currentPump.SystemType == SystemType.Source;
+                        e.Valid = (worker.NodeService.Get(c => c.Id == (Guid)e.Value).NodesType == NodesType.End || worker.NodeService.Get(c => c.Id == (Guid)e.Value).NodesType == NodesType.End) == false
+                                || currentPump.SystemType == SystemType.OpenSystem;
                         e.ErrorText = WarningMessages.StartNodeCannotBeDischarge;
                     }
                 }
@@ -370,10 +364,10 @@ namespace Win.Forms.CalculationForms
                 // Outside a Source system, an end node may end only one edge, not counting the row
                 // being edited.
                 if (worker.EdgeCalculationService.GetList(c => c.EndNodeId == (Guid)e.Value).Where(c => c.Id != _edcal.Id).Count()
-                        > 0 && currentPump.SystemType != SystemType.Source)
+                        > 0 && currentPump.SystemType != SystemType.OpenSystem)
                 {
                     e.Valid = !worker.EdgeCalculationService.Exist(c => c.PumpId == currentPump.Id && c.EndNodeId == (Guid)e.Value && c.Id != _edcal.Id)
-                        || currentPump.SystemType == SystemType.Source;
+                        || currentPump.SystemType == SystemType.OpenSystem;
                     e.ErrorText = WarningMessages.EndNodeMustBeUnique;
                 }
                 // This reports StartEndNodesSame when the chosen end node equals this row's start
@@ -384,9 +378,9 @@ namespace Win.Forms.CalculationForms
                     e.ErrorText = WarningMessages.StartEndNodesSame;
                 }
                 // In a Source system, a Discharge node is rejected as an end node.
-                if (worker.NodeService.Get(c => c.Id == (Guid)e.Value).NodesType == NodesType.Discharge && currentPump.SystemType == SystemType.Source)
+                if (worker.NodeService.Get(c => c.Id == (Guid)e.Value).NodesType == NodesType.Discharge && currentPump.SystemType == SystemType.OpenSystem)
                 {
-                    e.Valid = worker.NodeService.Get(c => c.Id == (Guid)e.Value).NodesType != NodesType.Discharge || (currentPump.SystemType != SystemType.Source);
+                    e.Valid = worker.NodeService.Get(c => c.Id == (Guid)e.Value).NodesType != NodesType.Discharge || (currentPump.SystemType != SystemType.OpenSystem);
                     e.ErrorText = WarningMessages.EndTypeNodeNotRequired;
                 }
 

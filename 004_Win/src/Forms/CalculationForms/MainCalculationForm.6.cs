@@ -4,11 +4,9 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using Entities.Enums;
 using Entities.Model;
-using Hydraulics.Library;
 using System;
 using System.Data.Entity;
 using System.Windows.Forms;
-using Win.Controls.PipeX;
 using Win.Functions;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
@@ -17,14 +15,9 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraGrid.Columns;
 using System.Diagnostics.PerformanceData;
-using Win.Dialogs;
 using Core.Bases.Service;
-using BLL.Functions.Validator;
 using System.Linq.Expressions;
-using BLL.Functions.Calculator;
 using DevExpress.XtraReports.UI;
-using BLL.Functions.Reporter;
-using static Win.CalculationForms.SuctionTankForm;
 
 namespace Win.Forms.CalculationForms
 {
@@ -103,11 +96,11 @@ namespace Win.Forms.CalculationForms
                 }
                 // In a suction system, a node that starts a pipe section cannot be an Outlet or a
                 // Discharge node.
-                if (worker.EdgeCalculationService.Exist(c=>c.PumpId == currentPump.Id && c.StartNodeId== focusedNode.Id) && currentPump.SystemType==SystemType.Suction)
+                if (worker.EdgeCalculationService.Exist(c=>c.PumpId == currentPump.Id && c.StartNodeId== focusedNode.Id) && currentPump.SystemType==SystemType.ClosedSystem)
                 {
-                    if ((NodesType)e.Value == NodesType.Outlet || (NodesType)e.Value == NodesType.Discharge)
+                    if ((NodesType)e.Value == NodesType.End || (NodesType)e.Value == NodesType.Discharge)
                     {
-                        e.Valid = !(worker.EdgeCalculationService.Exist(c => c.PumpId == currentPump.Id && c.StartNodeId == focusedNode.Id) && currentPump.SystemType == SystemType.Suction && ((NodesType)e.Value == NodesType.Outlet || (NodesType)e.Value == NodesType.Discharge));
+                        e.Valid = !(worker.EdgeCalculationService.Exist(c => c.PumpId == currentPump.Id && c.StartNodeId == focusedNode.Id) && currentPump.SystemType == SystemType.ClosedSystem && ((NodesType)e.Value == NodesType.End || (NodesType)e.Value == NodesType.Discharge));
                         e.ErrorText = WarningMessages.StartNodeCannotBeDischarge;
                     }
 

@@ -1,4 +1,3 @@
-using GridView.Helper;
 using DevExpress.XtraBars.Ribbon;
 using System;
 using System.Collections.Generic;
@@ -7,33 +6,15 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using Win.Forms;
-using Win.DataCaching;
-using Core.PathConfiguration;
 using Win.Properties;
 using DevExpress.XtraGrid.Views.Grid;
-using BLL.Units;
-using ProjectStatus;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.DXErrorProvider;
 using FluentValidation;
-using Win.Forms.CalculationForms.Editors;
-using Win.Forms.CalculationForms.Editors.Lookups;
-using Win.CalculationStuffs.NetworkCalculation;
-using BLL.BLL_Main.CalculationMain;
-using BLL.BLL_Main.ProjectMain;
-using LicenseInformations;
-using BLL.BLL_Main.UtilityMain;
-using JobUserManagement;
-using Entities.Attributes;
 using Entities;
 using BLL;
-using Win.Forms.CalculationForms.Editors.Calculation;
-using Entities.POCO;
 using DevExpress.XtraGrid.Views.Base;
-using BLL.BLL_Main.CheckingMain;
-using BLL.BLL_Main.GraphMain;
-using Win.Forms.CalculationForms.OtherForms;
 
 namespace Win.Forms.CalculationForms
 {

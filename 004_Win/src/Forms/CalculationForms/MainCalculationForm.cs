@@ -23,7 +23,6 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
 using Entities.Enums;
-using Entities.Interface;
 using Entities.Model;
 using Win.Forms.CalculationForms.EntryForms;
 using Win.Forms.Reports;
@@ -32,13 +31,8 @@ using Win.Forms.PipeForms;
 using Win.Forms.PumpForms;
 using Win.Forms.OptionForms;
 using Win.Forms.ProjectForms;
-using Win.Forms.Reports.ReportFunctions;
-using Win.Forms.Reports.ReportList;
-using Win.SplashSreens;
-using Core.Interfaces;
 using System.Linq.Expressions;
 using Core.Bases.Service;
-using DAL.MyAppConfig;
 using Entities;
 using Win.Forms.About;
 using Win.Forms.License;
@@ -364,7 +358,7 @@ namespace Win.Forms.CalculationForms
             // check, so the edit form must bind both the node type and the discharge flow columns.
             // Only Static disables flow here, while the change handler below also treats End as
             // no-flow.
-            if ((NodesType)nodesTypeRealEditor.EditValue == NodesType.Static)
+            if ((NodesType)nodesTypeRealEditor.EditValue == NodesType.NoDischarge_NoHx)
             {
                 dischargeFlowRealEditor.Enabled = false; //This will be the same as the check on gridColumnDischargeFlow.
             }
@@ -382,10 +376,10 @@ namespace Win.Forms.CalculationForms
         private void NodesTypeRealEditor_EditValueChanged(object sender, EventArgs e)
         {
             // From here we can also write to XtraBoundFieldInfo which will write the value to our Model.
-            ((sender as BaseEdit).DataBindings["EditValue"]?.WriteValue());
+            (sender as BaseEdit).DataBindings["EditValue"]?.WriteValue();
 
             // Change logic here as well.
-            if ((NodesType)((sender as BaseEdit).EditValue) == NodesType.Static
+            if ((NodesType)((sender as BaseEdit).EditValue) == NodesType.NoDischarge_NoHx
                 || (NodesType)((sender as BaseEdit).EditValue) == NodesType.End)
             {
                 dischargeFlowRealEditor.Enabled = false; //This will be the same as the check on gridColumnDischargeFlow.
@@ -400,7 +394,7 @@ namespace Win.Forms.CalculationForms
 
             // NODE NO VALIDATION WARNING FOR CLOSED-LOOP:
 
-            if (currentPump.SystemType == SystemType.ClosedLoop && (NodesType)((sender as BaseEdit).EditValue) == NodesType.Discharge)
+            if (currentPump.SystemType == SystemType.ClosedSystem && (NodesType)((sender as BaseEdit).EditValue) == NodesType.Discharge)
             {
                 // The error is placed on the focused grid column, not on the editor that raised
                 // the event. ErrorType.Warning marks the field without blocking the save.
@@ -412,7 +406,7 @@ namespace Win.Forms.CalculationForms
 
             // Suction in an open loop is also flagged, and it reuses the DischargeInClosedSystem
             // message text.
-            if (currentPump.SystemType == SystemType.OpenLoop && (NodesType)((sender as BaseEdit).EditValue) == NodesType.Suction)
+            if (currentPump.SystemType == SystemType.OpenSystem && (NodesType)((sender as BaseEdit).EditValue) == NodesType.HeatExchange)
             {
                 gvNodes.SetColumnError(gvNodes.FocusedColumn, WarningMessages.DischargeInClosedSystem, ErrorType.Warning);
                 elevationEditor.Focus();
@@ -425,7 +419,7 @@ namespace Win.Forms.CalculationForms
         private void DischargeFlowRealEditor_EditValueChanged(object sender, EventArgs e)
         {
             // From here we can also write to XtraBoundFieldInfo which will write the value to our Model.
-            ((sender as BaseEdit).DataBindings["EditValue"]?.WriteValue());
+            (sender as BaseEdit).DataBindings["EditValue"]?.WriteValue();
         }
 
         /// <summary>
@@ -502,7 +496,7 @@ namespace Win.Forms.CalculationForms
                 return;
 
             // From here we can also write to XtraBoundFieldInfo which will write the value to our Model.
-            (lookUp.DataBindings["EditValue"]?.WriteValue());
+            lookUp.DataBindings["EditValue"]?.WriteValue();
 
             // GetSelectedDataRow returns the item from the filtered DataSource. If it is null, for
             // example when the Id is not in the list for this diameter, K is left unchanged.
@@ -521,7 +515,7 @@ namespace Win.Forms.CalculationForms
         private void KCoeffRealEditor_EditValueChanged(object sender, EventArgs e)
         {
             // From here we can also write to XtraBoundFieldInfo which will write the value to our Model.
-            ((sender as BaseEdit)?.DataBindings["EditValue"]?.WriteValue());
+            (sender as BaseEdit)?.DataBindings["EditValue"]?.WriteValue();
         }
     }
 }

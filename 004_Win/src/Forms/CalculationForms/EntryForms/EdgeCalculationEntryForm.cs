@@ -499,19 +499,19 @@ namespace Win.Forms.CalculationForms.EntryForms
             // End-type nodes may only start a section in an open system. A supply node that
             // already starts one of this pump's sections cannot start another. Start must differ
             // from end, and a reference node is never a start.
-            if (worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.EndNode ||
-                worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.ElevationChangeEndNode)
+            if (worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.End ||
+                worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.End)
             {
                 if (currentPump.SystemType != SystemType.OpenSystem)
                     e.Cancel = true;
             }
 
-            if (worker.EdgeCalculationService.Exist(c => (c.PumpId == currentPump.Id) && (c.StartNode.NodesType == NodesType.SupplyNode) && (c.StartNodeId == (Guid)edit.EditValue)) ||
+            if (worker.EdgeCalculationService.Exist(c => (c.PumpId == currentPump.Id) && (c.StartNode.NodesType == NodesType.Source) && (c.StartNodeId == (Guid)edit.EditValue)) ||
                 (lookupEndNode.EditValue != null && (Guid)lookupEndNode.EditValue == (Guid)edit.EditValue))
             {
                 e.Cancel = true;
             }
-            if (worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.ReferenceNode)
+            if (worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.Discharge)
             {
                 e.Cancel = true;
             }
@@ -523,13 +523,13 @@ namespace Win.Forms.CalculationForms.EntryForms
         private void LookupStartNode_InvalidValue(object sender, InvalidValueExceptionEventArgs e)
         {
             var edit = sender as LookUpEdit;
-            if (worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.EndNode ||
-                worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.ElevationChangeEndNode)
+            if (worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.End ||
+                worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.End)
             {
                 if (currentPump.SystemType != SystemType.OpenSystem)
                     e.ErrorText = WarningMessages.StartNodeCannotBeDischarge;
             }
-            if (worker.EdgeCalculationService.Exist(c => (c.PumpId == currentPump.Id) && (c.StartNode.NodesType == NodesType.SupplyNode) && (c.StartNodeId == (Guid)edit.EditValue)))
+            if (worker.EdgeCalculationService.Exist(c => (c.PumpId == currentPump.Id) && (c.StartNode.NodesType == NodesType.Source) && (c.StartNodeId == (Guid)edit.EditValue)))
             {
                 e.ErrorText = WarningMessages.SourceNodeAssignmentDuplicated;
             }
@@ -538,7 +538,7 @@ namespace Win.Forms.CalculationForms.EntryForms
                 e.ErrorText = WarningMessages.StartEndNodesSame;
             }
 
-            if (worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.ReferenceNode)
+            if (worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.Discharge)
             {
                 e.ErrorText = WarningMessages.StartNodeCannotBeEndType;
             }
@@ -550,7 +550,7 @@ namespace Win.Forms.CalculationForms.EntryForms
             // An empty end node passes validation.
             if (edit.EditValue == null) return;
             // A supply node can never be an end node.
-            if (worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.SupplyNode)
+            if (worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.Source)
                 e.Cancel = true;
 
             // In systems that are not open, a node may end only one section. This existence check
@@ -562,7 +562,7 @@ namespace Win.Forms.CalculationForms.EntryForms
             }
 
             // Reference nodes are rejected as end nodes only in open systems.
-            if (worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.ReferenceNode && currentPump.SystemType == SystemType.OpenSystem)
+            if (worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.Discharge && currentPump.SystemType == SystemType.OpenSystem)
                 e.Cancel = true;
 
 
@@ -575,7 +575,7 @@ namespace Win.Forms.CalculationForms.EntryForms
         {
             var edit = sender as LookUpEdit;
 
-            if (worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.SupplyNode)
+            if (worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.Source)
             {
                 e.ErrorText = WarningMessages.EndNodeCannotBeSource;
             }
@@ -587,7 +587,7 @@ namespace Win.Forms.CalculationForms.EntryForms
             {
                 e.ErrorText = WarningMessages.StartEndNodesSame;
             }
-            if (worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.ReferenceNode &&
+            if (worker.NodeService.Get(c => c.Id == (Guid)edit.EditValue).NodesType == NodesType.Discharge &&
                     currentPump.SystemType == SystemType.OpenSystem)
             {
                 e.ErrorText = WarningMessages.EndTypeNodeNotRequired;

@@ -46,7 +46,7 @@ namespace Win.Forms.CalculationForms.EntryForms
             newNode.NodeNo = worker.NodeService.Exist(c => c.PumpId == currentPump.Id)
                 ? worker.NodeService.GetList(c => c.PumpId == currentPump.Id, c => c.Pump).Max(c => c.NodeNo) + 1
                 : 1;
-            newNode.NodesType = NodesType.Loads;
+            newNode.NodesType = NodesType.NoDischarge_NoHx;
 
 
             // Every NodesType value is offered; the one-Source and one-End rule is enforced on
@@ -121,13 +121,13 @@ namespace Win.Forms.CalculationForms.EntryForms
             // The warnings run after the node is committed and the form closed, so they only
             // inform; a Discharge node in a closed system or an Hx node in an open one is still
             // saved.
-            if (currentPump.SystemType == SystemType.Closed && (NodesType)lookupNodesType.EditValue == NodesType.Discharge)
+            if (currentPump.SystemType == SystemType.ClosedSystem && (NodesType)lookupNodesType.EditValue == NodesType.Discharge)
             {
                 XtraMessageBox.Show(WarningMessages.DischargeInClosedSystem, "PipeX", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
             }
 
-            if (currentPump.SystemType == SystemType.Open && (NodesType)lookupNodesType.EditValue == NodesType.Hx)
+            if (currentPump.SystemType == SystemType.OpenSystem && (NodesType)lookupNodesType.EditValue == NodesType.HeatExchange)
             {
                 XtraMessageBox.Show(WarningMessages.HxInOpenSystem, "PipeX", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);

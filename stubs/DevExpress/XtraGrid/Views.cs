@@ -1,0 +1,191 @@
+// Stand-in for the DevExpress library, which is not available here.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using DevExpress.Data;
+using DevExpress.Export;
+using DevExpress.Utils;
+using DevExpress.Utils.Drawing;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraPrinting;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+
+    public partial class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
+        public int PrevFocusedRowHandle { get; }
+        public int FocusedRowHandle { get; }
+    }
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
+    public partial class RowObjectEventArgs : EventArgs
+    {
+        public RowObjectEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
+        public int RowHandle { get; }
+        public object Row { get; }
+    }
+    public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
+
+    public partial class CustomDrawEventArgs : EventArgs
+    {
+        public CustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject appearance)
+        { Cache = cache; Bounds = bounds; Appearance = appearance; }
+        public GraphicsCache Cache { get; }
+        public Rectangle Bounds { get; }
+        public AppearanceObject Appearance { get; }
+        public bool Handled { get; set; }
+        public void DefaultDraw() { }
+    }
+    public delegate void CustomDrawEventHandler(object sender, CustomDrawEventArgs e);
+
+    public partial class BaseView : Component, ISupportInitialize
+    {
+        GridControl gridControl;
+        int initCount;
+
+        public string Name { get; set; }
+        public GridControl GridControl
+        {
+            get => gridControl;
+            set { if (gridControl == value) return; gridControl = value; OnGridControlChanged(); }
+        }
+
+        public void BeginInit() => initCount++;
+        public void EndInit() { if (--initCount <= 0) { initCount = 0; LayoutChanged(); } }
+
+        internal bool Initializing => initCount > 0 || (gridControl?.InitCount ?? 0) > 0;
+        internal virtual void OnGridControlChanged() { }
+        internal virtual void LayoutChanged() { }
+    }
+
+    /// <summary>
+    /// Rows, focus, check-box selection, the events of editing and the exports of a view. Row handles
+    /// are indexes 0..RowCount-1 into the rows of the control's DataSource (no sorting or grouping).
+    /// </summary>
+    public partial class ColumnView : BaseView
+    {
+        internal const int InvalidRowHandle = int.MinValue;
+        internal List<object> Rows = new List<object>();
+        internal readonly SortedSet<int> Checked = new SortedSet<int>();
+        int focused = InvalidRowHandle;
+        GridColumn focusedColumn;
+
+        public ColumnView()
+        {
+            Columns = CreateColumns();
+            Columns.View = this;
+        }
+
+        protected virtual GridColumnCollection CreateColumns() => new GridColumnCollection();
+
+        public GridColumnCollection Columns { get; }
+        public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
+
+        public event EventHandler ColumnPositionChanged;
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event RowObjectEventHandler RowUpdated;
+        public event SelectionChangedEventHandler SelectionChanged;
+        public event BaseContainerValidateEditorEventHandler ValidatingEditor;
+
+        public int RowCount => Rows.Count;
+        public int FocusedRowHandle { get => focused; set => SetFocusedRow(value, false); }
+        public GridColumn FocusedColumn { get => focusedColumn ?? ShownColumns().FirstOrDefault(); set => focusedColumn = value; }
+
+        public object GetRow(int rowHandle) => rowHandle >= 0 && rowHandle < Rows.Count ? Rows[rowHandle] : null;
+        public object GetFocusedRow() => GetRow(focused);
+        public object GetRowCellValue(int rowHandle, string fieldName) => GridData.GetValue(GetRow(rowHandle), fieldName);
+
+        internal virtual bool CheckBoxSelection => false;
+        public int[] GetSelectedRows() => CheckBoxSelection ? Checked.ToArray() : focused >= 0 ? new[] { focused } : new int[0];
+        public int SelectedRowsCount => GetSelectedRows().Length;
+
+        internal virtual List<GridColumn> ShownColumns() =>
+            Columns.Where(c => c.Visible).OrderBy(c => c.Order).ThenBy(c => Columns.IndexOf(c)).ToList();
+
+        /// <summary>The grid control's DataSource changed: take its rows, clear the selection, focus the first row.</summary>
+        internal void DataChanged()
+        {
+            CloseEditor();
+            Rows = GridData.Rows(GridControl?.DataSource);
+            var hadSelection = Checked.Count > 0;
+            Checked.Clear();
+            var prev = focused;
+            focused = Rows.Count > 0 ? 0 : InvalidRowHandle;
+            LayoutChanged();
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
+            if (hadSelection) RaiseSelectionChanged();
+        }
+
+        internal void SetFocusedRow(int rowHandle, bool fromUser)
+        {
+            if (rowHandle < 0 || rowHandle >= Rows.Count || rowHandle == focused) return;
+            var prev = focused;
+            focused = rowHandle;
+            OnFocusedRowMoved(fromUser);
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, rowHandle));
+        }
+
+        internal void SetFocusedColumn(GridColumn column) { if (column != null) focusedColumn = column; }
+
+        internal virtual void OnFocusedRowMoved(bool fromUser) { }
+
+        internal void ColumnChanged(bool position)
+        {
+            if (Initializing) return;
+            LayoutChanged();
+            if (position) ColumnPositionChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        internal void RaiseSelectionChanged() => SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
+        internal void RaiseRowUpdated(int rowHandle, object row) => RowUpdated?.Invoke(this, new RowObjectEventArgs(rowHandle, row));
+
+        internal BaseContainerValidateEditorEventArgs RaiseValidatingEditor(BaseContainerValidateEditorEventArgs e)
+        {
+            ValidatingEditor?.Invoke(this, e);
+            return e;
+        }
+
+        /// <summary>Ends an in-place edit, posting its value.</summary>
+        public virtual void CloseEditor() { }
+        public bool PostEditor() { CloseEditor(); return true; }
+
+        /// <summary>Reads the rows of the (same) DataSource again, keeping the focused row handle when it still exists.</summary>
+        public void RefreshData()
+        {
+            Rows = GridData.Rows(GridControl?.DataSource);
+            Checked.RemoveWhere(h => h >= Rows.Count);
+            if (focused >= Rows.Count || focused < 0) focused = Rows.Count > 0 ? Rows.Count - 1 : InvalidRowHandle;
+            LayoutChanged();
+        }
+
+        public void Focus() => GridControl?.Grid.Focus();
+
+        ExportTable Table(bool asText)
+        {
+            var columns = ShownColumns().Where(c => c.OptionsColumn.Printable != DefaultBoolean.False && c.UnboundType != UnboundColumnType.Object).ToList();
+            var table = new ExportTable { Headers = columns.Select(c => c.DisplayCaption).ToArray() };
+            foreach (var row in Rows)
+            {
+                var values = columns.Select(c => c.ValueOf(row)).ToArray();
+                table.Values.Add(values);
+                table.Texts.Add(columns.Select((c, i) => asText || values[i] is bool ? GridData.DisplayText(c.ColumnEdit, values[i]) : GridData.DisplayText(null, values[i])).ToArray());
+            }
+            return table;
+        }
+
+        public void ExportToXlsx(string filePath, XlsxExportOptions options) =>
+            Table(options?.TextExportMode == TextExportMode.Text).WriteXlsx(filePath, options?.SheetName, options?.TextExportMode == TextExportMode.Text);
+        public void ExportToCsv(string filePath, CsvExportOptions options) =>
+            Table(options?.TextExportMode != TextExportMode.Value).WriteDelimited(filePath, ",", true);
+        public void ExportToText(string filePath) => Table(true).WriteDelimited(filePath, "\t", false);
+        public void ExportToDocx(string filePath) => Table(true).WriteDocx(filePath);
+        public void ExportToPdf(string filePath) => Table(true).WritePdf(filePath);
+    }
+}

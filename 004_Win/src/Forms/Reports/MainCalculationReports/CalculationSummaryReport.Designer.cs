@@ -1,0 +1,9 @@
+namespace Win.Forms.Reports.MainCalculationReports
+{
+    partial class CalculationSummaryReport
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+
+namespace Win.Forms.Reports
+{
+    public partial class ReportViewer : DevExpress.XtraEditors.XtraForm
+    {
+        public ReportViewer()
+        {
+        }
+    }
+}

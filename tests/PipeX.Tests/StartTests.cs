@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Win.Forms;
+using Win.Forms.CalculationForms;
+using Win.Functions;
+using Xunit;
+
+namespace PipeX.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void MainForm_opens_and_closes_the_calculation_window_through_its_buttons()
+        {
+            Ui.Run(() =>
+            {
+                Ui.ClearDatabase();
+                var messages = new List<string>();
+                var main = new MainForm();
+                main.Show();
+                Ui.Expect("No", messages);
+
+                main.bbiOpenCalculation.PerformClick();
+                Ui.Pump();
+
+                var calculation = Application.OpenForms.OfType<MainCalculationForm>().Single();
+                Assert.True(calculation.Visible);
+                Assert.Contains(WarningMessages.NoPumpFound, messages.Single());
+                Assert.False(main.bbiOpenCalculation.Enabled);
+
+                Ui.Expect("Yes", messages);
+                main.bbiCloseCalculation.PerformClick();
+                Ui.Pump();
+                Assert.Contains(WarningMessages.ConfirmExit, messages.Last());
+                Assert.True(main.bbiOpenCalculation.Enabled);
+                Assert.False(main.bbiCloseCalculation.Enabled);
+            });
+        }
+    }
+}

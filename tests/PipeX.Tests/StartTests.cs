@@ -1,3 +1,4 @@
+using DevExpress.LookAndFeel;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -35,6 +36,25 @@ namespace PipeX.Tests
                 Assert.Contains(WarningMessages.ConfirmExit, messages.Last());
                 Assert.True(main.bbiOpenCalculation.Enabled);
                 Assert.False(main.bbiCloseCalculation.Enabled);
+            });
+        }
+
+        [Fact]
+        public void The_theme_switch_changes_the_skin_and_the_next_start_restores_it()
+        {
+            Ui.Run(() =>
+            {
+                var main = new MainForm();
+                var before = UserLookAndFeel.Default.ActiveSkinName;
+
+                main.bbiChangeTheme.PerformClick();
+                var chosen = UserLookAndFeel.Default.ActiveSkinName;
+                UserLookAndFeel.Default.SetSkinStyle(SkinStyle.Office2019Black);
+                UserLookAndFeel.Default.SetSkinStyle(SkinStyle.Office2019Colorful);
+                ThemeFunctions.StartupTheme();
+
+                Assert.NotEqual(before, chosen);
+                Assert.Equal(chosen, UserLookAndFeel.Default.ActiveSkinName);
             });
         }
     }

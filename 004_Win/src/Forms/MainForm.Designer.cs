@@ -146,7 +146,7 @@ namespace Win.Forms
             // 
             // MainForm
             // 
-            this.ClientSize = new System.Drawing.Size(800, 450);
+            this.ClientSize = new System.Drawing.Size(1000, 500);
             this.Controls.Add(this.gcRecentPumps);
             this.Controls.Add(this.ribbonStatusBar1);
             this.Controls.Add(this.ribbonControl1);

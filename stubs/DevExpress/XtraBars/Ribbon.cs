@@ -36,6 +36,7 @@ namespace DevExpress.XtraBars.Ribbon
         {
             Pages = new RibbonPageCollection(this);
             base.Dock = DockStyle.Top;
+            Height = RibbonHeight;
             Controls.Add(tabs);
         }
 

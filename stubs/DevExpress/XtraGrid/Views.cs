@@ -93,6 +93,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event RowObjectEventHandler RowUpdated;
         public event SelectionChangedEventHandler SelectionChanged;
         public event BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler InitNewRow;
 
         public int RowCount => Rows.Count;
         public int FocusedRowHandle { get => focused; set => SetFocusedRow(value, false); }
@@ -150,6 +151,33 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             ValidatingEditor?.Invoke(this, e);
             return e;
+        }
+
+        /// <summary>The row AddNewRow added that has not been posted yet.</summary>
+        object newRow;
+
+        /// <summary>
+        /// Adds a row of the DataSource list's item type at the end, raises InitNewRow and focuses it. The row
+        /// joins the DataSource list when its first edit is posted.
+        /// </summary>
+        public void AddNewRow()
+        {
+            var type = GridControl?.DataSource?.GetType().GetInterfaces()
+                .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>))?.GetGenericArguments()[0];
+            if (type == null) return;
+            CloseEditor();
+            newRow = Activator.CreateInstance(type);
+            Rows.Add(newRow);
+            InitNewRow?.Invoke(this, new DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs(Rows.Count - 1));
+            LayoutChanged();
+            SetFocusedRow(Rows.Count - 1, false);
+        }
+
+        internal void PostNewRow(object row)
+        {
+            if (row == null || row != newRow) return;
+            newRow = null;
+            (GridControl?.DataSource as System.Collections.IList)?.Add(row);
         }
 
         /// <summary>Ends an in-place edit, posting its value.</summary>

@@ -414,7 +414,12 @@ namespace DevExpress.XtraEditors
 
         public bool Checked { get => EditValue is bool b && b; set => EditValue = value; }
 
-        protected internal override void OnPropertiesChanged() { if (Check != null) Check.AutoCheck = !Properties.ReadOnly; }
+        protected internal override void OnPropertiesChanged()
+        {
+            if (Check == null) return;
+            Check.AutoCheck = !Properties.ReadOnly;
+            Check.Text = Properties.Caption;
+        }
         protected override void ShowValue() => Check.Checked = Checked;
     }
 

@@ -164,7 +164,10 @@ namespace DevExpress.XtraEditors.Repository
 
     public partial class RepositoryItemCheckEdit : RepositoryItem
     {
+        string caption;
         public StyleIndeterminate NullStyle { get; set; }
+        /// <summary>The text shown beside the check box.</summary>
+        public string Caption { get => caption; set { caption = value; Changed(); } }
         public override BaseEdit CreateEditor() => new CheckEdit(CopyForEditor<RepositoryItemCheckEdit>());
     }
 

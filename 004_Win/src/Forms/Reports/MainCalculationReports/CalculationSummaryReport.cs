@@ -239,9 +239,9 @@ namespace Win.Forms.Reports.MainCalculationReports
         }
         
         /// <summary>
-        /// Recomputes everything the summary prints, in dependency order. Paths and nodes come
-        /// first, then the network results, then the per-section totals, and finally the warnings.
-        /// One worker instance is passed to every step.
+        /// Recomputes everything the summary prints, in dependency order. The per-section totals
+        /// come first, then the paths and the network results built from them, and finally the
+        /// warnings. One worker instance is passed to every step.
         /// </summary>
         private void RecalculateTotals()
         {
@@ -249,9 +249,7 @@ namespace Win.Forms.Reports.MainCalculationReports
             // the only feedback the user gets until the constructor returns.
             Cursor.Current = Cursors.WaitCursor;
             var pipexWorker = new PipexWorker(null);
-            NodePathFunctions.AddPathsAndPathEdgesAndNodes(pipexWorker, currentPump);
-            GeneralFunctions.GetResults(pipexWorker, currentPump);
-            
+
             // Only edge calculations that belong to this pump are totalled. Sections of other
             // pumps are left unchanged.
             var calculationList =
@@ -262,10 +260,12 @@ namespace Win.Forms.Reports.MainCalculationReports
             foreach (var eCalculation in calculationList)
             {
                 // For each section, the loss-coefficient total is taken before the pressure-drop
-                // total. Both run after GetResults, so they work on the results just recalculated.
+                // total. Both run before the paths are built, which sum the sections' losses.
                 GeneralFunctions.GetTotalKcoeff(pipexWorker, eCalculation);
                 GeneralFunctions.GetTotalOpd(pipexWorker, eCalculation);
             }
+            NodePathFunctions.AddPathsAndPathEdgesAndNodes(pipexWorker, currentPump);
+            GeneralFunctions.GetResults(pipexWorker, currentPump);
 
             // Warnings are raised only after all section totals have been recomputed, so they
             // reflect the final values.

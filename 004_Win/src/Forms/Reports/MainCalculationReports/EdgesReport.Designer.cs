@@ -1910,7 +1910,7 @@ namespace Win.Forms.Reports.MainCalculationReports
             // 
             this.xrTableCell208.Dpi = 254F;
             this.xrTableCell208.ExpressionBindings.AddRange(new ExpressionBinding[] {
-            new ExpressionBinding("BeforePrint", "Text", "[Velocity]")});
+            new ExpressionBinding("BeforePrint", "Text", "[Pump].[EdgeCalculations].Max([Velocity])")});
             this.xrTableCell208.Font = new Font("Arial Narrow", 7.5F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.xrTableCell208.ForeColor = Color.Black;
             this.xrTableCell208.Multiline = true;
@@ -1928,7 +1928,7 @@ namespace Win.Forms.Reports.MainCalculationReports
             // 
             this.xrTableCell224.Dpi = 254F;
             this.xrTableCell224.ExpressionBindings.AddRange(new ExpressionBinding[] {
-            new ExpressionBinding("BeforePrint", "Text", "[UnitFrictionLoss]")});
+            new ExpressionBinding("BeforePrint", "Text", "[Pump].[EdgeCalculations].Max([UnitFrictionLoss])")});
             this.xrTableCell224.Font = new Font("Arial Narrow", 7.5F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.xrTableCell224.ForeColor = Color.Black;
             this.xrTableCell224.Multiline = true;

@@ -34,13 +34,13 @@ namespace Win.Forms.Reports.MainCalculationReports
 
             var pw = new BLL.Workers.PipexWorker(null);
 
-            NodePathFunctions.AddPathsAndPathEdgesAndNodes(pw, currentPump);
-            GeneralFunctions.GetResults(pw, currentPump);
             foreach (var edge in pw.EdgeCalculationService.GetList(c => c.PumpId == currentPump.Id, c => c.Pump))
             {
                 GeneralFunctions.GetTotalKcoeff(pw, edge);
                 GeneralFunctions.GetTotalOpd(pw, edge);
             }
+            NodePathFunctions.AddPathsAndPathEdgesAndNodes(pw, currentPump);
+            GeneralFunctions.GetResults(pw, currentPump);
 
             GeneralFunctions.GiveWarning(pw, currentPump);
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;

@@ -1,11 +1,56 @@
-using Entities.Model;
-
 namespace Win.Forms.Reports.MainCalculationReports
 {
-    public partial class NodesReport : DevExpress.XtraReports.UI.XtraReport
+    using System.Linq;
+    using DAL.Contexts;
+    using DevExpress.XtraReports.UI;
+    using Entities.Model;
+    using Functions;
+
+    public partial class NodesReport : XtraReport
     {
+        private readonly Pump currentPump;
+        private readonly PipexContext db = new PipexContext();
+        private readonly string version = $"v{System.Reflection.Assembly.GetExecutingAssembly().GetName().Version}";
+
         public NodesReport(Pump pump)
         {
+            InitializeComponent();
+            this.currentPump = pump;
+            StartupMethods();
+        }
+
+        private void StartupMethods()
+        {
+            RecalculateTotals();
+            AssignDataToReport();
+        }
+
+        private void RecalculateTotals()
+        {
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+
+            var pw = new BLL.Workers.PipexWorker(null);
+
+            // The section totals come first: the paths and the pump results are summed from them.
+            foreach (var edge in pw.EdgeCalculationService.GetList(c => c.PumpId == currentPump.Id, c => c.Pump))
+            {
+                GeneralFunctions.GetTotalKcoeff(pw, edge);
+                GeneralFunctions.GetTotalOpd(pw, edge);
+            }
+            NodePathFunctions.AddPathsAndPathEdgesAndNodes(pw, currentPump);
+            GeneralFunctions.GetResults(pw, currentPump);
+
+            GeneralFunctions.GiveWarning(pw, currentPump);
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+        }
+
+        private void AssignDataToReport()
+        {
+            // The report lists the pump's nodes, read afresh through the report's own context.
+            var nodeList = db.Nodes.Where(c => c.PumpId == currentPump.Id).ToList();
+            objectDataSource1.DataSource = nodeList;
+            lblVersion.Text = version;
+            this.cellReportNo.Text = GeneralFunctions.CreateReportId().ToString();
         }
     }
 }

@@ -557,12 +557,12 @@ namespace Win.Functions
                         Note = pipedia.Note
                     });
 
-                    // Fittings are linked to the new diameter but keep the Id of their source row.
+                    // Fittings are linked to the new diameter and get fresh Ids too.
                     foreach (FittingValve fittingvalve in pipedias.SelectMany(c => c.FittingValves).Where(b => b.PipeDiaId == pipedia.Id))
                     {
                         worker.FittingValveService.Add(new FittingValve()
                         {
-                            Id = fittingvalve.Id,
+                            Id = Guid.NewGuid(),
                             PipeDiaId = newPipeDiaId,
                             FittingValveType = fittingvalve.FittingValveType,
                             Kcoefficient = fittingvalve.Kcoefficient,

@@ -22,6 +22,11 @@ namespace DevExpress.XtraGrid
             : source is IEnumerable e && !(source is string) ? e.Cast<object>().ToList()
             : source == null ? new List<object>() : new List<object> { source };
 
+        /// <summary>The T of the IEnumerable&lt;T&gt; a data source is, or null.</summary>
+        public static Type ItemType(object source) =>
+            source?.GetType().GetInterfaces().Concat(new[] { source.GetType() })
+                .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))?.GetGenericArguments()[0];
+
         static PropertyDescriptor Find(ref object obj, string path)
         {
             var parts = (path ?? "").Split('.');

@@ -73,6 +73,34 @@ namespace DevExpress.XtraGrid
         {
             if (--InitCount <= 0) { InitCount = 0; (MainView as GridView)?.LayoutChanged(); }
         }
+
+        /// <summary>
+        /// Shows the main view's printable columns and rows as text on A4-sized pages in a preview window. The
+        /// pages are drawn to bitmaps, so the preview works without an installed printer.
+        /// </summary>
+        public void ShowRibbonPrintPreview()
+        {
+            var table = (MainView as ColumnView)?.Table(true);
+            if (table == null) return;
+            var lines = new[] { string.Join("    ", table.Headers) }.Concat(table.Texts.Select(r => string.Join("    ", r))).ToList();
+            var form = new Form { Text = "Preview", Width = 900, Height = 1000, StartPosition = FormStartPosition.CenterScreen };
+            var pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
+            const int perPage = 60;
+            for (int first = 0; first == 0 || first < lines.Count; first += perPage)
+            {
+                var page = new Bitmap(827, 1169);
+                using (var g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    for (int i = first; i < Math.Min(lines.Count, first + perPage); i++)
+                        g.DrawString(lines[i], Font, Brushes.Black, 60, 60 + (i - first) * 17);
+                }
+                pages.Controls.Add(new PictureBox { Image = page, SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(12) });
+            }
+            form.Controls.Add(pages);
+            form.Disposed += (s, e) => { foreach (var box in pages.Controls.OfType<PictureBox>()) box.Image.Dispose(); };
+            form.Show(FindForm());
+        }
     }
 
     public partial class GridSummaryItem

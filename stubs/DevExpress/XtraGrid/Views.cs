@@ -10,6 +10,7 @@ using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -76,6 +77,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal readonly SortedSet<int> Checked = new SortedSet<int>();
         int focused = InvalidRowHandle;
         GridColumn focusedColumn;
+        object newRow;
+        bool newRowModified;
 
         public ColumnView()
         {
@@ -90,6 +93,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event EventHandler ColumnPositionChanged;
         public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event InitNewRowEventHandler InitNewRow;
         public event RowObjectEventHandler RowUpdated;
         public event SelectionChangedEventHandler SelectionChanged;
         public event BaseContainerValidateEditorEventHandler ValidatingEditor;
@@ -113,6 +117,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void DataChanged()
         {
             CloseEditor();
+            newRow = null;
             Rows = GridData.Rows(GridControl?.DataSource);
             var hadSelection = Checked.Count > 0;
             Checked.Clear();
@@ -126,6 +131,17 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void SetFocusedRow(int rowHandle, bool fromUser)
         {
             if (rowHandle < 0 || rowHandle >= Rows.Count || rowHandle == focused) return;
+            if (newRow != null && Rows[rowHandle] != newRow)
+            {
+                // A click is still being handled by the grid, so the new row is posted after it.
+                if (fromUser) PostUpdateCurrentRow();
+                else
+                {
+                    var rows = Rows;
+                    UpdateCurrentRow();
+                    if (rows != Rows || rowHandle >= Rows.Count) return;
+                }
+            }
             var prev = focused;
             focused = rowHandle;
             OnFocusedRowMoved(fromUser);
@@ -145,6 +161,47 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void RaiseSelectionChanged() => SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         internal void RaiseRowUpdated(int rowHandle, object row) => RowUpdated?.Invoke(this, new RowObjectEventArgs(rowHandle, row));
+
+        /// <summary>
+        /// Adds a new row of the DataSource's item type at the end, focuses it and raises InitNewRow. Its cell
+        /// edits are posted together, by one RowUpdated, when another row is focused, the grid is left or
+        /// UpdateCurrentRow is called; a new row the user did not change is dropped then.
+        /// </summary>
+        public void AddNewRow()
+        {
+            UpdateCurrentRow();
+            var type = GridData.ItemType(GridControl?.DataSource);
+            if (type == null) return;
+            newRow = Activator.CreateInstance(type);
+            newRowModified = false;
+            Rows.Add(newRow);
+            LayoutChanged();
+            SetFocusedRow(Rows.Count - 1, false);
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(Rows.Count - 1));
+            LayoutChanged();
+        }
+
+        /// <summary>Ends an in-place edit and posts a new row added by AddNewRow.</summary>
+        public void UpdateCurrentRow()
+        {
+            CloseEditor();
+            if (newRow == null) return;
+            var row = newRow;
+            newRow = null;
+            if (newRowModified)
+            {
+                RaiseRowUpdated(Rows.IndexOf(row), row);
+                return;
+            }
+            Rows.Remove(row);
+            if (focused >= Rows.Count) focused = Rows.Count > 0 ? Rows.Count - 1 : InvalidRowHandle;
+            LayoutChanged();
+        }
+
+        internal virtual void PostUpdateCurrentRow() => UpdateCurrentRow();
+
+        /// <summary>True for the new row added by AddNewRow, which from then on counts as changed.</summary>
+        internal bool NewRowChanged(object row) => row != null && row == newRow && (newRowModified = true);
 
         internal BaseContainerValidateEditorEventArgs RaiseValidatingEditor(BaseContainerValidateEditorEventArgs e)
         {
@@ -167,7 +224,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void Focus() => GridControl?.Grid.Focus();
 
-        ExportTable Table(bool asText)
+        internal ExportTable Table(bool asText)
         {
             var columns = ShownColumns().Where(c => c.OptionsColumn.Printable != DefaultBoolean.False && c.UnboundType != UnboundColumnType.Object).ToList();
             var table = new ExportTable { Headers = columns.Select(c => c.DisplayCaption).ToArray() };

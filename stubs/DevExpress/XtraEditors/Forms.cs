@@ -15,6 +15,17 @@ namespace DevExpress.XtraEditors
     public partial class XtraForm : Form
     {
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
+
+        /// <summary>
+        /// Mono validates every editor when a form closes and keeps the form open if one fails;
+        /// Windows does not validate on closing when AutoValidate is off, as the forms' Cancel
+        /// buttons set it.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (AutoValidate == AutoValidate.Disable) e.Cancel = false;
+            base.OnFormClosing(e);
+        }
     }
 
     public static partial class XtraMessageBox

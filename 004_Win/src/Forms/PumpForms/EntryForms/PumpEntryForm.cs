@@ -210,6 +210,9 @@ namespace Win.Forms.PumpForms.EntryForms
                 worker.PumpService.Add(newPump);
                 worker.Commit();
                 IsPumpAdded = true;
+                // Mono validates every field again on Close, and the saved tag now fails as a
+                // duplicate of itself, which would keep the form open.
+                AutoValidate = AutoValidate.Disable;
                 Close();
             }
         }

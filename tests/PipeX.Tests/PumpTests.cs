@@ -51,6 +51,13 @@ namespace PipeX.Tests
                 .Invoke(table, new object[] { new DataGridViewCellMouseEventArgs(0, row, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)) });
         }
 
+        /// <summary>Lets the windows work until the condition holds (at most 10 s).</summary>
+        static void Until(System.Func<bool> condition)
+        {
+            for (int i = 0; i < 500 && !condition(); i++)
+                Ui.Pump(2);
+        }
+
         /// <summary>A mouse click on a button: the button takes the focus, then clicks.</summary>
         static void Press(Form form, string caption)
         {
@@ -92,6 +99,7 @@ namespace PipeX.Tests
                 var project = setup.ProjectService.Add(new Project { ProjectNo = "100", ProjectName = "Alpha" });
                 setup.Commit();
                 var errors = new List<string>();
+                var stayedOpen = false;
                 var main = new MainForm();
                 main.Show();
 
@@ -101,20 +109,21 @@ namespace PipeX.Tests
                     Editor<LookUpEdit>(list, "lookUpProject").EditValue = project.Id;
                     Ui.Expect(entry =>
                     {
-                        Ui.Pump(5);
-                        Editor<TextEdit>(entry, "txtPumpTagNo").EditValue = "P-1";
+                        var tag = Editor<TextEdit>(entry, "txtPumpTagNo");
+                        Until(() => Equals(tag.EditValue, "New Pump"));
+                        tag.EditValue = "P-1";
                         Editor<TextEdit>(entry, "txtMaxDutyFlow").EditValue = 12.5;
                         Press(entry, "Save");
                     });
                     Click(list, "bbiAddPump");
                     Ui.Expect(entry =>
                     {
-                        Ui.Pump(5);
                         var tag = Editor<TextEdit>(entry, "txtPumpTagNo");
+                        Until(() => Equals(tag.EditValue, "New Pump"));
                         tag.InvalidValue += (s, e) => errors.Add(e.ErrorText);
                         tag.EditValue = "P-1";
                         Press(entry, "Save");
-                        Assert.True(entry.Visible);
+                        stayedOpen = entry.Visible;
                         Ui.Click(entry, "Cancel");
                     });
                     Click(list, "bbiAddPump");
@@ -131,6 +140,7 @@ namespace PipeX.Tests
                 CloseCalculation();
                 Rethrow();
 
+                Assert.True(stayedOpen);
                 Assert.Contains(WarningMessages.NumberDuplicated, errors);
                 var pump = new PipexWorker().PumpService.GetList(c => c.ProjectId == project.Id).Single();
                 Assert.Equal("P-1", pump.PumpTagNo);
@@ -280,6 +290,7 @@ namespace PipeX.Tests
                 var pump = DataLayerTests.AddPumpWithSection(new PipexWorker());
                 var calculation = OpenPump(pump);
                 var errors = new List<string>();
+                var stayedOpen = false;
 
                 Ui.Expect(form =>
                 {
@@ -288,7 +299,7 @@ namespace PipeX.Tests
                     temperature.InvalidValue += (s, e) => errors.Add(e.ErrorText);
                     temperature.EditValue = 500d;
                     Press(form, "Save");
-                    Assert.True(form.Visible);
+                    stayedOpen = form.Visible;
                     Ui.Click(form, "Cancel");
                 });
                 Click(calculation, "bbiDefaultInputs");
@@ -302,6 +313,7 @@ namespace PipeX.Tests
                 Click(calculation, "bbiAddNewPipeSection");
                 CloseCalculation();
 
+                Assert.True(stayedOpen);
                 Assert.Contains(WarningMessages.InvalidTemperature, errors);
                 Assert.Equal(0, new PipexWorker().PumpService.Get(c => c.Id == pump.Id).DefaultTemperature);
                 // A pump default of 0 counts as unset, so the section starts at 6 °C.

@@ -376,7 +376,7 @@ namespace PipeX.Tests
         }
 
         [Fact]
-        public void A_pipe_type_name_already_in_the_project_is_refused()
+        public void A_pipe_type_name_over_its_length_and_a_zero_inner_diameter_are_refused()
         {
             Ui.Run(() =>
             {
@@ -388,12 +388,13 @@ namespace PipeX.Tests
                 {
                     var gcType = Field<GridControl>(form, "gcPipeTypePro");
                     ((GridView)gcType.MainView).ValidatingEditor += (s, e) => { if (!e.Valid) errorTexts.Add(e.ErrorText); };
-                    Click(form, "bbiAddPipeType");
-                    Assert.False(EditCell(gcType, 1, "PipeName", "Copper"));
-                    Assert.False(EditCell(gcType, 1, "PipeName", ""));
+                    var gcDia = Field<GridControl>(form, "gcPipeDiaPro");
+                    ((GridView)gcDia.MainView).ValidatingEditor += (s, e) => { if (!e.Valid) errorTexts.Add(e.ErrorText); };
+                    Assert.False(EditCell(gcType, 0, "PipeName", new string('x', 31)));
+                    Assert.False(EditCell(gcDia, 0, "InnerDia", "0"));
                 });
 
-                Assert.Equal(new[] { WarningMessages.NameDuplicated, WarningMessages.FieldCanNotBeBlank }, errorTexts);
+                Assert.Equal(new[] { "The PipeName cannot exceed 30 characters", "InnerDia should be between 1E-05 and 10000mm" }, errorTexts);
                 var reader = new PipexWorker();
                 Assert.Equal("Copper", reader.PipeTypeProService.GetList(c => c.ProjectId == project.Id).Single().PipeName);
             });

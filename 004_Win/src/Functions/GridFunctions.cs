@@ -1,12 +1,33 @@
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace Win.Functions
 {
     /// <summary>
-    /// Helpers for the grid row menus.
+    /// Helpers for the grids.
     /// </summary>
     public static class GridFunctions
     {
+        /// <summary>
+        /// Checks an edited cell against its entity's own limits ([StringLength], [Range]), the ones
+        /// the save would enforce, so a bad value is refused with the entity's message before the
+        /// row is posted.
+        /// </summary>
+        public static void ValidateCellValue(object sender, BaseContainerValidateEditorEventArgs e)
+        {
+            var view = (GridView)sender;
+            var row = view.GetFocusedRow();
+            var results = new List<ValidationResult>();
+            if (row != null && row.GetType().GetProperty(view.FocusedColumn.FieldName) != null
+                && !Validator.TryValidateProperty(e.Value, new ValidationContext(row) { MemberName = view.FocusedColumn.FieldName }, results))
+            {
+                e.Valid = false;
+                e.ErrorText = results[0].ErrorMessage;
+            }
+        }
+
         /// <summary>
         /// The view and row handle a row menu item acts on.
         /// </summary>

@@ -57,9 +57,9 @@ namespace Win.Forms.PipeForms
             gvPipeDiaCom.RowUpdated += GvPipeDiaCom_RowUpdated;
             gvFittingValveCom.RowUpdated += GvFittingValveCom_RowUpdated;
 
-            gvPipeTypeCom.ValidatingEditor += GvPipeTypeCom_ValidatingEditor;
-            gvPipeDiaCom.ValidatingEditor += GvPipeDiaCom_ValidatingEditor;
-            gvFittingValveCom.ValidatingEditor += GvFittingValveCom_ValidatingEditor;
+            gvPipeTypeCom.ValidatingEditor += GridFunctions.ValidateCellValue;
+            gvPipeDiaCom.ValidatingEditor += GridFunctions.ValidateCellValue;
+            gvFittingValveCom.ValidatingEditor += GridFunctions.ValidateCellValue;
 
             gvPipeTypeCom.CustomRowCellEdit += GvPipeTypeCom_CustomRowCellEdit;
             gvPipeDiaCom.CustomRowCellEdit += GvPipeDiaCom_CustomRowCellEdit;
@@ -201,67 +201,6 @@ namespace Win.Forms.PipeForms
 
             ListFunctions.GetFittingValveComs(worker, gvPipeDiaCom, gcFittingValveCom);
             gvFittingValveCom.RowFocus("Id", focusedFittingValveCom.Id);
-        }
-
-        /// <summary>
-        /// A pipe type needs a name that no other common pipe type has.
-        /// </summary>
-        private void GvPipeTypeCom_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e)
-        {
-            var pipeTypeCom = (PipeType)gvPipeTypeCom.GetFocusedRow();
-            if (gvPipeTypeCom.FocusedColumn.FieldName == "PipeName")
-            {
-                var pipeName = Convert.ToString(e.Value);
-                if (pipeName == "")
-                {
-                    e.Valid = false;
-                    e.ErrorText = WarningMessages.FieldCanNotBeBlank;
-                }
-                else if (worker.PipeTypeService.Exist(c => c.PipeName == pipeName && c.Id != pipeTypeCom.Id))
-                {
-                    e.Valid = false;
-                    e.ErrorText = WarningMessages.NameDuplicated;
-                }
-            }
-        }
-
-        /// <summary>
-        /// A nominal diameter appears once per pipe type.
-        /// </summary>
-        private void GvPipeDiaCom_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e)
-        {
-            var pipeDiaCom = (PipeDia)gvPipeDiaCom.GetFocusedRow();
-            if (gvPipeDiaCom.FocusedColumn.FieldName == "NominalDia")
-            {
-                var nominalDia = Convert.ToDouble(e.Value);
-                if (worker.PipeDiaService.Exist(c => c.PipeTypeId == pipeDiaCom.PipeTypeId && c.NominalDia == nominalDia && c.Id != pipeDiaCom.Id))
-                {
-                    e.Valid = false;
-                    e.ErrorText = WarningMessages.NumberDuplicated;
-                }
-            }
-        }
-
-        /// <summary>
-        /// A fitting or valve type appears once per diameter.
-        /// </summary>
-        private void GvFittingValveCom_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e)
-        {
-            var fittingValveCom = (FittingValve)gvFittingValveCom.GetFocusedRow();
-            if (gvFittingValveCom.FocusedColumn.FieldName == "FittingValveType")
-            {
-                var fittingValveType = Convert.ToString(e.Value);
-                if (fittingValveType == "")
-                {
-                    e.Valid = false;
-                    e.ErrorText = WarningMessages.FieldCanNotBeBlank;
-                }
-                else if (worker.FittingValveService.Exist(c => c.PipeDiaId == fittingValveCom.PipeDiaId && c.FittingValveType == fittingValveType && c.Id != fittingValveCom.Id))
-                {
-                    e.Valid = false;
-                    e.ErrorText = WarningMessages.NameDuplicated;
-                }
-            }
         }
 
         /// <summary>

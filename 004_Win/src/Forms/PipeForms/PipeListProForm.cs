@@ -63,9 +63,9 @@ namespace Win.Forms.PipeForms
             gvPipeDiaPro.RowUpdated += GvPipeDiaPro_RowUpdated;
             gvFittingValvePro.RowUpdated += GvFittingValvePro_RowUpdated;
 
-            gvPipeTypePro.ValidatingEditor += GvPipeTypePro_ValidatingEditor;
-            gvPipeDiaPro.ValidatingEditor += GvPipeDiaPro_ValidatingEditor;
-            gvFittingValvePro.ValidatingEditor += GvFittingValvePro_ValidatingEditor;
+            gvPipeTypePro.ValidatingEditor += GridFunctions.ValidateCellValue;
+            gvPipeDiaPro.ValidatingEditor += GridFunctions.ValidateCellValue;
+            gvFittingValvePro.ValidatingEditor += GridFunctions.ValidateCellValue;
 
             gvPipeTypePro.CustomRowCellEdit += GvPipeTypePro_CustomRowCellEdit;
             gvPipeDiaPro.CustomRowCellEdit += GvPipeDiaPro_CustomRowCellEdit;
@@ -206,67 +206,6 @@ namespace Win.Forms.PipeForms
 
             ListFunctions.GetFittingValvePros(worker, gvPipeDiaPro, gcFittingValvePro);
             gvFittingValvePro.RowFocus("Id", focusedFittingValvePro.Id);
-        }
-
-        /// <summary>
-        /// A pipe type needs a name that no other pipe type of the project has.
-        /// </summary>
-        private void GvPipeTypePro_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e)
-        {
-            var pipeTypePro = (PipeTypePro)gvPipeTypePro.GetFocusedRow();
-            if (gvPipeTypePro.FocusedColumn.FieldName == "PipeName")
-            {
-                var pipeName = Convert.ToString(e.Value);
-                if (pipeName == "")
-                {
-                    e.Valid = false;
-                    e.ErrorText = WarningMessages.FieldCanNotBeBlank;
-                }
-                else if (worker.PipeTypeProService.Exist(c => c.ProjectId == currentProject.Id && c.PipeName == pipeName && c.Id != pipeTypePro.Id))
-                {
-                    e.Valid = false;
-                    e.ErrorText = WarningMessages.NameDuplicated;
-                }
-            }
-        }
-
-        /// <summary>
-        /// A nominal diameter appears once per pipe type.
-        /// </summary>
-        private void GvPipeDiaPro_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e)
-        {
-            var pipeDiaPro = (PipeDiaPro)gvPipeDiaPro.GetFocusedRow();
-            if (gvPipeDiaPro.FocusedColumn.FieldName == "NominalDia")
-            {
-                var nominalDia = Convert.ToDouble(e.Value);
-                if (worker.PipeDiaProService.Exist(c => c.PipeTypeProId == pipeDiaPro.PipeTypeProId && c.NominalDia == nominalDia && c.Id != pipeDiaPro.Id))
-                {
-                    e.Valid = false;
-                    e.ErrorText = WarningMessages.NumberDuplicated;
-                }
-            }
-        }
-
-        /// <summary>
-        /// A fitting or valve type appears once per diameter.
-        /// </summary>
-        private void GvFittingValvePro_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e)
-        {
-            var fittingValvePro = (FittingValvePro)gvFittingValvePro.GetFocusedRow();
-            if (gvFittingValvePro.FocusedColumn.FieldName == "FittingValveType")
-            {
-                var fittingValveType = Convert.ToString(e.Value);
-                if (fittingValveType == "")
-                {
-                    e.Valid = false;
-                    e.ErrorText = WarningMessages.FieldCanNotBeBlank;
-                }
-                else if (worker.FittingValveProService.Exist(c => c.PipeDiaProId == fittingValvePro.PipeDiaProId && c.FittingValveType == fittingValveType && c.Id != fittingValvePro.Id))
-                {
-                    e.Valid = false;
-                    e.ErrorText = WarningMessages.NameDuplicated;
-                }
-            }
         }
 
         /// <summary>

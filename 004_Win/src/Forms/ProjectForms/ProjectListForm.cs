@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Entities.Model;
 using System;
 using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations;
 using System.Windows.Forms;
 using Win.Forms.PipeForms;
 using Win.Functions;
@@ -55,7 +54,7 @@ namespace Win.Forms.ProjectForms
             LocationChanged += ProjectListForm_LocationChanged;
 
             gvProject.InitNewRow += GvProject_InitNewRow;
-            gvProject.ValidatingEditor += GvProject_ValidatingEditor;
+            gvProject.ValidatingEditor += GridFunctions.ValidateCellValue;
             gvProject.RowUpdated += GvProject_RowUpdated;
             gvProject.SelectionChanged += GvProject_SelectionChanged;
 
@@ -86,24 +85,6 @@ namespace Win.Forms.ProjectForms
         {
             var newProject = (Project)gvProject.GetRow(e.RowHandle);
             newProject.UniqueRefNo = GeneralFunctions.CreateUniqueRefNo();
-        }
-
-        /// <summary>
-        /// Checks the edited value against the entity's own limits ([StringLength]), the ones the
-        /// save would enforce, so a value over its length is refused with the entity's message
-        /// before the row is posted.
-        /// </summary>
-        private void GvProject_ValidatingEditor(object sender, BaseContainerValidateEditorEventArgs e)
-        {
-            var focusedProject = (Project)gvProject.GetFocusedRow();
-            string fieldName = gvProject.FocusedColumn.FieldName;
-
-            var results = new List<ValidationResult>();
-            if (!Validator.TryValidateProperty(e.Value, new ValidationContext(focusedProject) { MemberName = fieldName }, results))
-            {
-                e.Valid = false;
-                e.ErrorText = results[0].ErrorMessage;
-            }
         }
 
         /// <summary>

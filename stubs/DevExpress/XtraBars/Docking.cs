@@ -120,7 +120,7 @@ namespace DevExpress.XtraBars.Docking
         public void RestoreLayoutFromXml(string path)
         {
             var panels = AllPanels().ToList();
-            foreach (var e in XElement.Load(path).Elements("Panel"))
+            foreach (var e in XElement.Parse(System.IO.File.ReadAllText(path)).Elements("Panel"))
             {
                 var panel = panels.FirstOrDefault(p => p.Name == (string)e.Attribute("Name"));
                 if (panel == null) continue;

@@ -33,7 +33,7 @@ namespace Entities.Model
         /// derived from it refresh without waiting for a save.
         /// </summary>
         [DataMember]
-        [Range(0d, 1000000d, ErrorMessage = "{0} should be between {1} and {2}")]
+        [Range(-1000000d, 1000000d, ErrorMessage = "{0} should be between {1} and {2}")]
         [DevExpress.Persistent.Base.ImmediatePostData]
         public double Elevation { get; set; } //m
         [DataMember]

@@ -63,7 +63,7 @@ namespace DevExpress.Utils
             if (value == null || FormatType == FormatType.None || string.IsNullOrEmpty(FormatString)) return null;
             try
             {
-                return FormatString.Contains("{0") ? string.Format(FormatString, value)
+                return FormatString.Contains("{") ? string.Format(FormatString, value)
                     : value is IFormattable f ? f.ToString(FormatString, null) : null;
             }
             catch (FormatException) { return null; }

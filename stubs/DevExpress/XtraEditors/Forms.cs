@@ -15,6 +15,22 @@ namespace DevExpress.XtraEditors
     public partial class XtraForm : Form
     {
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
+
+        bool closing;
+
+        /// <summary>
+        /// Mono validates every child when a form closes, so a dialog whose check now sees the row it just saved
+        /// (a unique number) could not close after Save. .NET validates no child when a dialog closes; kept here.
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            var was = closing;
+            closing = m.Msg == 0x0010; // WM_CLOSE
+            try { base.WndProc(ref m); }
+            finally { closing = was; }
+        }
+
+        public override bool ValidateChildren() => closing && Modal || base.ValidateChildren();
     }
 
     public static partial class XtraMessageBox

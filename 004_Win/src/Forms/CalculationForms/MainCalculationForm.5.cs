@@ -298,7 +298,7 @@ namespace Win.Forms.CalculationForms
             if (_fName == "EdgeNo")
             {
                 #region EdgeNo
-                // A blank edge number is rejected before the duplicate check.
+                // A blank edge number is rejected; only a number is checked for duplicates.
                 if (Convert.ToString(e.Value) == "")
                 {
                     e.Valid = !(Convert.ToString(e.Value) == "");
@@ -306,7 +306,7 @@ namespace Win.Forms.CalculationForms
                 }
                 // Edge numbers must be unique within the current pump. The row itself is excluded,
                 // so keeping its own number stays valid.
-                if (worker.EdgeCalculationService.Exist(c => c.EdgeNo == (int)e.Value && c.PumpId == currentPump.Id && c.Id != _edcal.Id))
+                else if (worker.EdgeCalculationService.Exist(c => c.EdgeNo == (int)e.Value && c.PumpId == currentPump.Id && c.Id != _edcal.Id))
                 {
                     e.Valid = !worker.EdgeCalculationService.Exist(c => c.EdgeNo == (int)e.Value && c.PumpId == currentPump.Id && c.Id != _edcal.Id);
                     e.ErrorText = WarningMessages.NumberDuplicated;

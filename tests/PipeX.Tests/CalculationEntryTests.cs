@@ -4,7 +4,11 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BLL.Workers;
+using System.Drawing;
+using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
+using DevExpress.XtraBars.Docking;
+using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
@@ -81,6 +85,33 @@ namespace PipeX.Tests
         }
 
         static GridView View(MainCalculationForm calc, string name) => F<GridView>(calc, name);
+
+        static void MouseUp(Control control, MouseButtons button, Point at) =>
+            control.GetType().GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(control, new object[] { new MouseEventArgs(button, 1, at.X, at.Y, 0) });
+
+        /// <summary>Right-clicks the focused row of a grid and clicks the item of that caption in its menu.</summary>
+        static void RowMenu(GridView view, string caption)
+        {
+            DXMenuItem item = null;
+            void Capture(object s, PopupMenuShowingEventArgs e) => item = e.Menu.Items.Single(i => i.Caption == caption);
+            var grid = F<DataGridView>(view.GridControl, "Grid");
+            var cell = grid.GetCellDisplayRectangle(1, view.FocusedRowHandle, false);
+            view.PopupMenuShowing += Capture;
+            MouseUp(grid, MouseButtons.Right, new Point(cell.X + 2, cell.Y + 2));
+            view.PopupMenuShowing -= Capture;
+            item.PerformClick();
+            Ui.Pump();
+        }
+
+        /// <summary>Clicks the header button of that caption on a dock panel.</summary>
+        static void PanelButton(MainCalculationForm calc, string panel, string caption)
+        {
+            var dock = F<DockPanel>(calc, panel);
+            var buttons = (System.Collections.IEnumerable)typeof(DockPanel).GetMethod("HeaderButtons", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dock, null);
+            var bounds = buttons.Cast<ValueTuple<IButton, Rectangle>>().Single(b => b.Item1?.Properties.Caption == caption).Item2;
+            MouseUp(dock, MouseButtons.Left, new Point(bounds.X + 2, bounds.Y + 2));
+        }
 
         /// <summary>The editor of a grid edit form bound to the field.</summary>
         static BaseEdit Field(Form editForm, string field) =>
@@ -208,7 +239,7 @@ namespace PipeX.Tests
         }
 
         [Fact]
-        public void Cloning_a_section_copies_it_with_its_fittings_and_other_pressure_drops_but_without_nodes()
+        public void Cloning_a_section_from_its_row_menu_copies_it_with_its_fittings_and_other_pressure_drops_but_without_nodes()
         {
             Ui.Run(() =>
             {
@@ -216,7 +247,7 @@ namespace PipeX.Tests
                 var pump = AddSystem(SystemType.ClosedSystem);
                 var calc = Open(pump);
 
-                Command(calc, "EdgeCalcCommandButtonEditor", "Clone");
+                RowMenu(View(calc, "bgvEdgeCalculation"), "Clone");
 
                 var copy = Section(pump, 3);
                 var w = new PipexWorker();
@@ -408,7 +439,7 @@ namespace PipeX.Tests
         #region other pressure drops
 
         [Fact]
-        public void Add_Other_PD_saves_it_on_the_focused_section_and_totals_its_pressure_drops()
+        public void Adding_an_other_pressure_drop_from_its_panel_saves_it_on_the_focused_section_and_totals_its_pressure_drops()
         {
             Ui.Run(() =>
             {
@@ -424,7 +455,7 @@ namespace PipeX.Tests
                     F<TextEdit>(f, "txtPressureDropPerEach").EditValue = 15.0;
                     totalShown = F<TextEdit>(f, "txtTotalPressureDrop").Text;
                 });
-                Ribbon(calc, "bbiAddOtherPressureDrop");
+                PanelButton(calc, "dpOtherPD", "Add");
 
                 var added = new PipexWorker().OtherPressureDropService.Get(c => c.Description == "PICV Valve");
                 Assert.Equal(Section(pump, 1).Id, added.EdgeCalculationId);
@@ -483,7 +514,7 @@ namespace PipeX.Tests
         #region rules
 
         [Fact]
-        public void Section_entry_form_refuses_a_used_number_and_start_or_end_nodes_against_the_rules()
+        public void Section_entry_form_refuses_used_or_out_of_range_values_and_start_or_end_nodes_against_the_rules()
         {
             Ui.Run(() =>
             {
@@ -499,6 +530,12 @@ namespace PipeX.Tests
 
                 Try("txtEdgeNo", f => F<TextEdit>(f, "txtEdgeNo").EditValue = 2);
                 Try("txtEdgeNo", f => F<TextEdit>(f, "txtEdgeNo").EditValue = null);
+                Try("txtEdgeNo", f => F<TextEdit>(f, "txtEdgeNo").EditValue = 1000001);
+                Try("txtLength", f => F<TextEdit>(f, "txtLength").EditValue = -1.0);
+                Try("txtFlow", f => F<TextEdit>(f, "txtFlow").EditValue = 1000001.0);
+                Try("txtRoughness", f => F<BaseEdit>(f, "txtRoughness").EditValue = 7.0);
+                Try("txtTemperature", f => F<TextEdit>(f, "txtTemperature").EditValue = 181.0);
+                Try("txtGlycol", f => F<TextEdit>(f, "txtGlycol").EditValue = 61.0);
                 Try("lookupStartNode", f => F<LookUpEdit>(f, "lookupStartNode").EditValue = NodeId(pump, 3));
                 Try("lookupStartNode", f => F<LookUpEdit>(f, "lookupStartNode").EditValue = NodeId(pump, 1));
                 Try("lookupStartNode", f => F<LookUpEdit>(f, "lookupStartNode").EditValue = NodeId(pump, 4));
@@ -508,7 +545,9 @@ namespace PipeX.Tests
 
                 Assert.Equal(new[]
                 {
-                    WarningMessages.NumberDuplicated, WarningMessages.FieldCanNotBeBlank,
+                    WarningMessages.NumberDuplicated, WarningMessages.FieldCanNotBeBlank, WarningMessages.InvalidEdgeNo,
+                    WarningMessages.InvalidEdgeLength, WarningMessages.InvalidFlow, WarningMessages.InvalidRoughness,
+                    WarningMessages.InvalidTemperature, WarningMessages.InvalidGlycol,
                     WarningMessages.StartNodeCannotBeDischarge, WarningMessages.SourceNodeAssignmentDuplicated, WarningMessages.StartNodeCannotBeEndType,
                     WarningMessages.EndNodeCannotBeSource, WarningMessages.EndNodeMustBeUnique, WarningMessages.StartEndNodesSame,
                 }, refusals.Select(r => r()));
@@ -589,6 +628,9 @@ namespace PipeX.Tests
                 }
 
                 Try("txtNodeNo", f => F<TextEdit>(f, "txtNodeNo").EditValue = 3);
+                Try("txtNodeNo", f => F<TextEdit>(f, "txtNodeNo").EditValue = 1000001);
+                Try("txtElevation", f => F<TextEdit>(f, "txtElevation").EditValue = -1000001.0);
+                Try("txtTerminalFlow", f => F<TextEdit>(f, "txtTerminalFlow").EditValue = -1.0);
                 Try("lookupNodesType", f => F<LookUpEdit>(f, "lookupNodesType").EditValue = NodesType.Source);
                 Try("lookupNodesType", f => F<LookUpEdit>(f, "lookupNodesType").EditValue = NodesType.End);
                 nodes.FocusedRowHandle = 3;
@@ -604,7 +646,11 @@ namespace PipeX.Tests
                 var endToSource = EditRefused(calc, "NodesCommandButtonEditor", f => Field(f, "NodesType").EditValue = NodesType.Source);
                 var startToEnd = EditRefused(calc, "NodesCommandButtonEditor", f => Field(f, "NodesType").EditValue = NodesType.Discharge);
 
-                Assert.Equal(new[] { WarningMessages.NumberDuplicated, WarningMessages.SourceNodesTypeDuplicated, WarningMessages.EndNodesTypeDuplicated }, refusals.Select(r => r()));
+                Assert.Equal(new[]
+                {
+                    WarningMessages.NumberDuplicated, WarningMessages.InvalidNodeNo, WarningMessages.InvalidElevation, WarningMessages.InvalidFlow,
+                    WarningMessages.SourceNodesTypeDuplicated, WarningMessages.EndNodesTypeDuplicated,
+                }, refusals.Select(r => r()));
                 Assert.Contains(WarningMessages.NumberDuplicated, gridDuplicate);
                 Assert.Contains(WarningMessages.UsedNodeCannotBeModified, usedNumber);
                 Assert.Contains(WarningMessages.EndNodeCannotBeSource, endToSource);

@@ -209,7 +209,7 @@ namespace PipeX.Tests
         }
 
         [Fact]
-        public void Editing_a_section_changes_pipe_type_diameter_and_inner_diameter_and_drops_its_fittings()
+        public void Editing_a_section_changes_pipe_type_diameter_and_inner_diameter_and_drops_its_fittings_and_their_K()
         {
             Ui.Run(() =>
             {
@@ -234,6 +234,7 @@ namespace PipeX.Tests
                 Assert.Equal("20.4 mm", innerDiaShown);
                 Assert.Contains(WarningMessages.InfoDeleteEdgeFitValve, messages.Single());
                 Assert.False(new PipexWorker().EdgeFittingValveService.Exist(c => c.EdgeCalculationId == edited.Id));
+                Assert.Equal(0, edited.TotalKcoefficient);
                 Assert.Equal(20.4, ((EdgeCalculation)View(calc, "bgvEdgeCalculation").GetFocusedRow()).EdgePipeDiaPro.InnerDia);
             });
         }
@@ -492,7 +493,7 @@ namespace PipeX.Tests
         }
 
         [Fact]
-        public void Deleting_an_other_pressure_drop_asks_first_and_totals_the_section_again()
+        public void Deleting_an_other_pressure_drop_asks_first_and_totals_the_section_and_the_pump_again()
         {
             Ui.Run(() =>
             {
@@ -505,6 +506,7 @@ namespace PipeX.Tests
 
                 Assert.Equal(new[] { "Cooling Coil" }, new PipexWorker().OtherPressureDropService.GetList().Select(o => o.Description));
                 Assert.Equal(20, Section(pump, 1).TotalOpd);
+                Assert.Equal(20, new PipexWorker().PumpService.Get(c => c.Id == pump.Id).TotalOtherPressureDrop);
                 Assert.Equal(1, View(calc, "gvOtherPressureDrop").RowCount);
             });
         }

@@ -249,6 +249,7 @@ namespace Win.Functions
             // are recomputed.
             worker.Commit();
             ListFunctions.GetOtherPressureDrops(worker, focusedEdgeCalculation, gcOtherPd);
+            NodePathFunctions.AddPathsAndPathEdgesAndNodes(worker, currentPump);
             GeneralFunctions.GetResults(worker, currentPump);
             ListFunctions.GetCalcSummary(worker, currentPump, vgcCalcSummary);
             // The edge grid is reloaded after GetResults so that its loss columns show the new

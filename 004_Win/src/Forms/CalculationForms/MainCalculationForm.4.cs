@@ -351,6 +351,7 @@ namespace Win.Forms.CalculationForms
                 {
                     XtraMessageBox.Show(WarningMessages.InfoDeleteEdgeFitValve, "PipeX", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     worker.EdgeFittingValveService.Delete(c => c.EdgeCalculationId == focusedEdgeCalculation.Id);
+                    focusedEdgeCalculation.TotalKcoefficient = 0;
                 }
             }
             // Paths are rebuilt before results, and results before warnings and the summary,

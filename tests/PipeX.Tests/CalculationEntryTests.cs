@@ -338,6 +338,25 @@ namespace PipeX.Tests
         }
 
         [Fact]
+        public void Declining_to_save_a_used_node_keeps_it_as_it_was()
+        {
+            Ui.Run(() =>
+            {
+                Ui.ClearDatabase();
+                var pump = AddSystem(SystemType.ClosedSystem);
+                var calc = Open(pump);
+                View(calc, "gvNodes").FocusedRowHandle = 1;
+
+                EditRow(calc, "NodesCommandButtonEditor", f => Field(f, "Elevation").EditValue = 7.0, "No");
+                Enter(f => F<ComboBoxEdit>(f, "cmbDescription").EditValue = "Tap");
+                Ribbon(calc, "bbiAddOtherPressureDrop");
+
+                Assert.Equal(0, new PipexWorker().NodeService.Get(c => c.PumpId == pump.Id && c.NodeNo == 2).Elevation);
+                Assert.Equal(0, ((Node)View(calc, "gvNodes").GetRow(1)).Elevation);
+            });
+        }
+
+        [Fact]
         public void A_node_used_by_a_section_is_not_deleted_and_a_free_node_is()
         {
             Ui.Run(() =>

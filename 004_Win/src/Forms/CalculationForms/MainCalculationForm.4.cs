@@ -441,8 +441,8 @@ namespace Win.Forms.CalculationForms
             Node focusedNode = (Node)gvNodes.GetFocusedRow();
 
             // A node used as the start or end of any pipe section of this pump changes the flow
-            // paths, so the user must confirm; on No nothing is saved, but the lists are still
-            // reloaded below so the grid drops the unsaved edit.
+            // paths, so the user must confirm; on No nothing is saved and the node gets its stored
+            // values back before the lists are reloaded below.
             if (worker.EdgeCalculationService.Exist(c => c.PumpId == focusedNode.PumpId && (c.EndNodeId == focusedNode.Id || c.StartNodeId == focusedNode.Id)))
             {
                 if (XtraMessageBox.Show(WarningMessages.ConfirmModifyNode, "PipeX", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
@@ -454,6 +454,11 @@ namespace Win.Forms.CalculationForms
                     worker.Commit();
                     NodePathFunctions.AddPathsAndPathEdgesAndNodes(worker, currentPump);
                     GeneralFunctions.GetResults(worker, currentPump);
+                }
+                else
+                {
+                    // The edit is already in the tracked node, so its stored values are put back.
+                    worker.NodeService.AddOrUpdate(new BLL.Workers.PipexWorker().NodeService.Get(c => c.Id == focusedNode.Id));
                 }
 
             }

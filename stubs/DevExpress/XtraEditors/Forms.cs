@@ -16,16 +16,21 @@ namespace DevExpress.XtraEditors
     {
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
 
+        bool closing;
+
         /// <summary>
-        /// Mono validates every editor when a form closes and keeps the form open if one fails;
-        /// Windows does not validate on closing when AutoValidate is off, as the forms' Cancel
-        /// buttons set it.
+        /// Mono validates every child when a form closes, so a dialog whose check now sees the row it just saved
+        /// (a unique number) could not close after Save. .NET validates no child when a dialog closes; kept here.
         /// </summary>
-        protected override void OnFormClosing(FormClosingEventArgs e)
+        protected override void WndProc(ref Message m)
         {
-            if (AutoValidate == AutoValidate.Disable) e.Cancel = false;
-            base.OnFormClosing(e);
+            var was = closing;
+            closing = m.Msg == 0x0010; // WM_CLOSE
+            try { base.WndProc(ref m); }
+            finally { closing = was; }
         }
+
+        public override bool ValidateChildren() => closing && Modal || base.ValidateChildren();
     }
 
     public static partial class XtraMessageBox

@@ -281,7 +281,7 @@ namespace Win.Functions
             {
                 if (File.Exists(Application.UserAppDataPath + "\\Template Files\\" + templateName + "_location.xml"))
                 {
-                    var reader = XmlReader.Create(Application.UserAppDataPath + "\\Template Files\\" + templateName + "_location.xml");
+                    var reader = XmlReader.Create(File.OpenRead(Application.UserAppDataPath + "\\Template Files\\" + templateName + "_location.xml"), new XmlReaderSettings { CloseInput = true });
                     while (reader.Read())
                     {
                         if (reader.NodeType == XmlNodeType.Element && reader.Name == "Location")
@@ -351,7 +351,7 @@ namespace Win.Functions
             {
                 if (File.Exists(Application.UserAppDataPath + "\\Template Files\\" + templateName + "_cmdbtn.xml"))
                 {
-                    var reader = XmlReader.Create(Application.UserAppDataPath + "\\Template Files\\" + templateName + "_cmdbtn.xml");
+                    var reader = XmlReader.Create(File.OpenRead(Application.UserAppDataPath + "\\Template Files\\" + templateName + "_cmdbtn.xml"), new XmlReaderSettings { CloseInput = true });
                     while (reader.Read())
                     {
                         if (reader.NodeType == XmlNodeType.Element && reader.Name == "CmdButtonState")

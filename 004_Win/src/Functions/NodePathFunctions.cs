@@ -90,7 +90,9 @@ namespace Win.Functions
                             {
                                 // Removing the step vertex also drops its edges from the graph.
                                 // The next search must then route around this heat exchanger, so
-                                // each step yields a different path.
+                                // each step yields a different path. The path is labelled with
+                                // the heat exchanger on its route.
+                                vertex = edgeCalculation.EndNode.NodeNo;
                                 graph.RemoveVertex(edgeCalculation.EndNode.NodeNo);
                                 TaggedEdge<int, int> edgeToRemove = new TaggedEdge<int, int>(edgeCalculation.StartNode.NodeNo, edgeCalculation.EndNode.NodeNo, edgeCalculation.EdgeNo);
                                 graph.RemoveEdge(edgeToRemove);

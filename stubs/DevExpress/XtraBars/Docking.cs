@@ -120,7 +120,9 @@ namespace DevExpress.XtraBars.Docking
         public void RestoreLayoutFromXml(string path)
         {
             var panels = AllPanels().ToList();
-            foreach (var e in XElement.Load(path).Elements("Panel"))
+            XElement layout;
+            using (var file = System.IO.File.OpenRead(path)) layout = XElement.Load(file);
+            foreach (var e in layout.Elements("Panel"))
             {
                 var panel = panels.FirstOrDefault(p => p.Name == (string)e.Attribute("Name"));
                 if (panel == null) continue;

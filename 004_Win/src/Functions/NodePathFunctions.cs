@@ -272,6 +272,7 @@ namespace Win.Functions
                     // path. A negative rise gives negative static pressure.
                     newPath.PathStaticPressure = pump.SystemType != SystemType.OpenSystem ? 0 : (worker.PathEdgeService.GetList(c => c.PathId == newPath.Id, c => c.EdgeEndNode).Max(c => c.EdgeEndNode.Elevation) - worker.NodeService.GetList(c => c.PumpId == pump.Id && c.NodesType == NodesType.Source).FirstOrDefault().Elevation) * 9.807 * pump.AverageRelativeDensity;
                     newPath.PathTotalPd = newPath.PathFrictionLoss + newPath.PathFittingsLoss + newPath.PathOpd + newPath.PathStaticPressure;
+                    newPath.PathLength = worker.PathEdgeService.GetList(c => c.PathId == newPathId, c => c.PathEdgeCalculation).Sum(c => c.PathEdgeCalculation.Length);
                     worker.Commit();
                 }
 

@@ -151,7 +151,9 @@ namespace Win.Forms.CalculationForms
                     bbiLowUnitFrictionLimit.Caption = "Low UFL warnings: OFF";
                 }
                 // Warnings and conditional formats are rebuilt after the limits change, since both
-                // depend on the limit values and on which limits are switched on.
+                // depend on the limit values and on which limits are switched on. The dialog saved
+                // the pump through its own worker, so this worker's copy takes the new switches first.
+                worker.PumpService.AddOrUpdate(currentPump);
                 GeneralFunctions.GiveWarning(worker, currentPump, gcWarnings);
                 SetUpConditionalFormatEdgeCalculation();
                 paramf.Dispose();

@@ -202,7 +202,7 @@ namespace PipeX.Tests
         }
 
         [Fact]
-        public void Warning_parameters_from_the_status_bar_refuse_a_bad_limit_then_save_the_limits_and_redo_the_warnings()
+        public void Warning_parameters_from_the_status_bar_refuse_a_bad_limit_save_good_limits_with_their_warnings_and_drop_cancelled_edits()
         {
             RunUi(() =>
             {
@@ -231,6 +231,15 @@ namespace PipeX.Tests
                 Assert.Equal("High UFL warnings: OFF", Field<BarButtonItem>(calc, "bbiHighUnitFrictionLimit").Caption);
                 Assert.Equal(new[] { "1 HighVelocity", "2 HighVelocity", "3 HighVelocity", "4 HighVelocity" },
                     Shown(Field<Control>(calc, "gcWarnings")).Select(w => w["Section No"] + " " + w["Warning"]));
+
+                Ui.Expect(form =>
+                {
+                    ((TextEdit)Ui.All(form).First(c => c.Name == "txtHighVelocityLimit")).Text = "2.5";
+                    Ui.Click(form, "Cancel");
+                });
+                Click(calc, "bbiWarningParameters");
+                Assert.True(EditSummary(calc, "Safety", "12"));
+                Assert.Equal((1.0, 12.0), (new PipexWorker().PumpService.Get(c => c.Id == pump.Id).HighVelocityLimit, new PipexWorker().PumpService.Get(c => c.Id == pump.Id).Safety));
             });
         }
 

@@ -158,6 +158,12 @@ namespace Win.Forms.CalculationForms
                 SetUpConditionalFormatEdgeCalculation();
                 paramf.Dispose();
             }
+            else
+            {
+                // The dialog writes each edit straight into currentPump; after a cancel the pump is
+                // taken back as this window last saved it, so the next save does not store the edits.
+                currentPump = worker.PumpService.Get(c => c.Id == currentPump.Id);
+            }
         }
 
         /// <summary>

@@ -88,13 +88,18 @@ namespace PipeX.Tests
         /// <summary>Runs a UI test on an empty database, with the window templates and dock layouts in a folder of its own.</summary>
         static void RunUi(Action test) => Ui.Run(() =>
         {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "pipex-settings-" + Guid.NewGuid().ToString("N"))).FullName);
+            var settings = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "pipex-settings-" + Guid.NewGuid().ToString("N")));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", settings.FullName);
             try
             {
                 Ui.ClearDatabase();
                 test();
             }
-            finally { Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null); }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
+                settings.Delete(true);
+            }
         });
 
         /// <summary>Opens the calculation window on the pump the way MainForm's recent-pump list does.</summary>
@@ -349,7 +354,7 @@ namespace PipeX.Tests
             {
                 var pump = AddClosedPump(new PipexWorker());
                 var calc = OpenCalculation(pump);
-                var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "pipex-export-" + Guid.NewGuid().ToString("N"))).FullName;
+                var folder = Directory.CreateDirectory(Path.Combine(Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), "export")).FullName;
                 var saved = new List<string>();
                 string Export(string item, string name)
                 {

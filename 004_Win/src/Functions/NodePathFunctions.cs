@@ -90,7 +90,9 @@ namespace Win.Functions
                             {
                                 // Removing the step vertex also drops its edges from the graph.
                                 // The next search must then route around this heat exchanger, so
-                                // each step yields a different path.
+                                // each step yields a different path. The path is labelled with
+                                // the heat exchanger on its route.
+                                vertex = edgeCalculation.EndNode.NodeNo;
                                 graph.RemoveVertex(edgeCalculation.EndNode.NodeNo);
                                 TaggedEdge<int, int> edgeToRemove = new TaggedEdge<int, int>(edgeCalculation.StartNode.NodeNo, edgeCalculation.EndNode.NodeNo, edgeCalculation.EdgeNo);
                                 graph.RemoveEdge(edgeToRemove);
@@ -270,6 +272,7 @@ namespace Win.Functions
                     // path. A negative rise gives negative static pressure.
                     newPath.PathStaticPressure = pump.SystemType != SystemType.OpenSystem ? 0 : (worker.PathEdgeService.GetList(c => c.PathId == newPath.Id, c => c.EdgeEndNode).Max(c => c.EdgeEndNode.Elevation) - worker.NodeService.GetList(c => c.PumpId == pump.Id && c.NodesType == NodesType.Source).FirstOrDefault().Elevation) * 9.807 * pump.AverageRelativeDensity;
                     newPath.PathTotalPd = newPath.PathFrictionLoss + newPath.PathFittingsLoss + newPath.PathOpd + newPath.PathStaticPressure;
+                    newPath.PathLength = worker.PathEdgeService.GetList(c => c.PathId == newPathId, c => c.PathEdgeCalculation).Sum(c => c.PathEdgeCalculation.Length);
                     worker.Commit();
                 }
 

@@ -151,10 +151,18 @@ namespace Win.Forms.CalculationForms
                     bbiLowUnitFrictionLimit.Caption = "Low UFL warnings: OFF";
                 }
                 // Warnings and conditional formats are rebuilt after the limits change, since both
-                // depend on the limit values and on which limits are switched on.
+                // depend on the limit values and on which limits are switched on. The dialog saved
+                // the pump through its own worker, so this worker's copy takes the new switches first.
+                worker.PumpService.AddOrUpdate(currentPump);
                 GeneralFunctions.GiveWarning(worker, currentPump, gcWarnings);
                 SetUpConditionalFormatEdgeCalculation();
                 paramf.Dispose();
+            }
+            else
+            {
+                // The dialog writes each edit straight into currentPump; after a cancel the pump is
+                // taken back as this window last saved it, so the next save does not store the edits.
+                currentPump = worker.PumpService.Get(c => c.Id == currentPump.Id);
             }
         }
 

@@ -211,16 +211,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         /// <summary>Ends an in-place edit, posting its value.</summary>
         public virtual void CloseEditor() { }
-        public bool PostEditor() { CloseEditor(); return true; }
-
-        /// <summary>Reads the rows of the (same) DataSource again, keeping the focused row handle when it still exists.</summary>
-        public void RefreshData()
-        {
-            Rows = GridData.Rows(GridControl?.DataSource);
-            Checked.RemoveWhere(h => h >= Rows.Count);
-            if (focused >= Rows.Count || focused < 0) focused = Rows.Count > 0 ? Rows.Count - 1 : InvalidRowHandle;
-            LayoutChanged();
-        }
 
         public void Focus() => GridControl?.Grid.Focus();
 

@@ -3,9 +3,9 @@ using System;
 
 namespace DevExpress.Data
 {
-    public enum ColumnSortOrder { None, Ascending, Descending }
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+    public enum ColumnSortOrder { None, Ascending }
+    public enum SummaryItemType { Sum, Min, Max, Count, Average }
+    public enum UnboundColumnType { Bound, Object }
 
     public partial class SelectionChangedEventArgs : EventArgs
     {
@@ -16,7 +16,7 @@ namespace DevExpress.Data
 
 namespace DevExpress.Export
 {
-    public enum ExportType { Default, DataAware, WYSIWYG }
+    public enum ExportType { Default, WYSIWYG }
 }
 
 namespace DevExpress.XtraPrinting

@@ -9,10 +9,10 @@ namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
     public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum WordWrap { Default, Wrap, NoWrap }
-    public enum Locations { Default, Left, Top, Right, Bottom }
-    public enum ToolTipAnchor { Default, Object, Cursor }
+    public enum VertAlignment { Default, Center }
+    public enum WordWrap { Default, NoWrap }
+    public enum Locations { Default, Left, Top }
+    public enum ToolTipAnchor { Default }
     public enum FormatType { None, Numeric, DateTime, Custom }
 
     public partial class AppearanceOptions
@@ -108,14 +108,13 @@ namespace DevExpress.Utils.Drawing
 
 namespace DevExpress.Utils.DragDrop
 {
-    public enum DragDropActions { None, Move, Copy }
+    public enum DragDropActions { None }
 }
 
 namespace DevExpress.Utils.Behaviors
 {
     public partial class BehaviorManager : Component, ISupportInitialize
     {
-        public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }
         public void BeginInit() { }
         public void EndInit() { }

@@ -10,7 +10,7 @@ using DevExpress.XtraBars.Ribbon;
 namespace DevExpress.XtraBars
 {
     public enum BarItemVisibility { Always, Never }
-    public enum BarItemLinkAlignment { Default, Left, Right }
+    public enum BarItemLinkAlignment { Default, Right }
     public enum BarButtonStyle { Default, DropDown }
 
     public partial class ItemClickEventArgs : EventArgs
@@ -45,10 +45,8 @@ namespace DevExpress.XtraBars
                 if (caption == (value ?? "")) return;
                 caption = value ?? "";
                 UpdateViews();
-                CaptionChanged?.Invoke(this, EventArgs.Empty);
             }
         }
-        public event EventHandler CaptionChanged;
 
         public string Hint { get => hint; set { hint = value; UpdateViews(); } }
         public bool Enabled { get => enabled; set { enabled = value; UpdateViews(); } }
@@ -149,7 +147,6 @@ namespace DevExpress.XtraBars
 
     public partial class PopupMenu : PopupControl, ISupportInitialize
     {
-        public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public string Name { get; set; }
@@ -172,7 +169,6 @@ namespace DevExpress.XtraBars
 
     public partial class BarManager : Component, ISupportInitialize
     {
-        public BarManager() { }
         public BarManager(IContainer container) { container?.Add(this); }
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public Control Form { get; set; }
@@ -189,7 +185,6 @@ namespace DevExpress.XtraBars
 
     public partial class BarAndDockingController : Component, ISupportInitialize
     {
-        public BarAndDockingController() { }
         public BarAndDockingController(IContainer container) { container?.Add(this); }
         public DockingAppearances AppearancesDocking { get; } = new DockingAppearances();
         public void BeginInit() { }

@@ -42,7 +42,7 @@ namespace DevExpress.XtraBars.Docking2010
 namespace DevExpress.XtraBars.Docking
 {
     public enum DockingStyle { Float, Top, Bottom, Left, Right, Fill }
-    public enum DockVisibility { Visible, Hidden, AutoHide }
+    public enum DockVisibility { Visible, Hidden }
     public enum LayoutOrientation { Default, Horizontal, Vertical }
 
     public partial class DockingOptions

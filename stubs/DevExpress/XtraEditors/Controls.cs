@@ -7,9 +7,9 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Combo, Plus, Minus, Delete, OK, Search, Clear }
-    public enum StyleIndeterminate { Unchecked, Inactive, InactiveChecked }
+    public enum BorderStyles { Default, NoBorder, Flat }
+    public enum ButtonPredefines { Glyph, Ellipsis, Combo }
+    public enum StyleIndeterminate { Unchecked, Inactive }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 
     public partial class EditorButtonImageOptions : ImageOptions { }

@@ -270,7 +270,6 @@ namespace DevExpress.XtraEditors
     {
         readonly FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, WrapContents = false, Margin = Padding.Empty };
 
-        public ButtonEdit() : this(new RepositoryItemButtonEdit()) { }
         protected internal ButtonEdit(RepositoryItemButtonEdit properties) : base(properties)
         {
             Controls.Add(buttons);
@@ -457,7 +456,6 @@ namespace DevExpress.XtraEditors
     public partial class SimpleButton : Button
     {
         public IStyleController StyleController { get; set; }
-        public ImageOptions ImageOptions { get; } = new ImageOptions();
     }
 
     public partial class LabelControl : BaseControl

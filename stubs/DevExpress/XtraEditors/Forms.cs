@@ -36,8 +36,6 @@ namespace DevExpress.XtraEditors
     public static partial class XtraMessageBox
     {
         public static DialogResult Show(string text) => MessageBox.Show(text);
-        public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) =>
             MessageBox.Show(text, caption, buttons, icon);
     }
@@ -48,10 +46,10 @@ namespace DevExpress.XtraEditors
         public static UserLookAndFeel DefaultLookAndFeel => UserLookAndFeel.Default;
     }
 
-    public enum PopupFilterMode { Default, StartsWith, Contains }
-    public enum FormatCondition { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
-    public enum FormatConditionAutomaticType { None, Bar, ColorScale }
-    public enum FormatConditionValueType { Automatic, Number, Percent }
+    public enum PopupFilterMode { Default, StartsWith }
+    public enum FormatCondition { None, Equal, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+    public enum FormatConditionAutomaticType { None, Bar }
+    public enum FormatConditionValueType { Automatic }
 
     public partial class FormatConditionRuleBase
     {
@@ -75,13 +73,12 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public enum ErrorType { None, Default, Information, Warning, Critical, User1 }
-    public enum ValidationMode { Default, Auto, Manual }
+    public enum ErrorType { None, Information, Warning }
+    public enum ValidationMode { Default, Auto }
 
     /// <summary>Registered rules are never used by the program, so this provider validates nothing.</summary>
     public partial class DXValidationProvider : Component, ISupportInitialize
     {
-        public DXValidationProvider() { }
         public DXValidationProvider(IContainer container) { container?.Add(this); }
         public ValidationMode ValidationMode { get; set; }
         public void BeginInit() { }

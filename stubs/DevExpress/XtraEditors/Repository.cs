@@ -82,13 +82,11 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles ButtonsStyle { get; set; }
         public TextEditStyles TextEditStyle { get; set; }
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
 
-        /// <summary>Raises ButtonPressed then ButtonClick for a button of an editor using these settings.</summary>
+        /// <summary>Raises ButtonClick for a button of an editor using these settings.</summary>
         public void RaiseButtonClick(object editor, EditorButton button)
         {
             var e = new ButtonPressedEventArgs(button);
-            ButtonPressed?.Invoke(editor, e);
             ButtonClick?.Invoke(editor, e);
         }
 

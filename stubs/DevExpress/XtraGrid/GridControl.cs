@@ -14,7 +14,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
 {
-    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+    public enum ColumnSortMode { Default, DisplayText }
 
     public partial class BaseViewCollection : List<BaseView> { }
     public partial class ViewRepositoryCollection : List<BaseView> { }

@@ -15,7 +15,7 @@ using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+    public enum ShowButtonModeEnum { Default, ShowForFocusedRow }
 
     public partial class FocusedRowChangedEventArgs : EventArgs
     {
@@ -41,7 +41,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public GraphicsCache Cache { get; }
         public Rectangle Bounds { get; }
         public AppearanceObject Appearance { get; }
-        public bool Handled { get; set; }
         public void DefaultDraw() { }
     }
     public delegate void CustomDrawEventHandler(object sender, CustomDrawEventArgs e);

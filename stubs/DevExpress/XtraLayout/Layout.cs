@@ -11,12 +11,12 @@ using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout.Utils
 {
-    public enum LayoutMode { Regular, Flow, Table }
+    public enum LayoutMode { Regular, Table }
 }
 
 namespace DevExpress.XtraLayout
 {
-    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
+    public enum SizeConstraintsType { Default, Custom }
 
     public partial class OptionsTableLayoutItem
     {

@@ -15,7 +15,7 @@ using DevExpress.XtraVerticalGrid.Rows;
 
 namespace DevExpress.XtraVerticalGrid
 {
-    public enum LayoutViewStyle { BandsView, SingleRecordView, MultiRecordView }
+    public enum LayoutViewStyle { BandsView, SingleRecordView }
 
     public partial class VGridRows : List<BaseRow> { }
 

@@ -3,10 +3,13 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
-using System.Security;
 using System.Text;
+using System.Xml;
+using DocumentFormat.OpenXml;
+using DocumentFormat.OpenXml.Packaging;
+using S = DocumentFormat.OpenXml.Spreadsheet;
+using Wp = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace DevExpress.Export
 {
@@ -17,8 +20,6 @@ namespace DevExpress.Export
         public List<object[]> Values = new List<object[]>();
         public List<string[]> Texts = new List<string[]>();
 
-        static string X(string s) => SecurityElement.Escape(s ?? "");
-
         public void WriteDelimited(string path, string separator, bool quote)
         {
             string Cell(string s) => quote && (s.Contains(separator) || s.Contains("\"") || s.Contains("\n"))
@@ -27,52 +28,50 @@ namespace DevExpress.Export
             File.WriteAllLines(path, lines, new UTF8Encoding(true));
         }
 
-        static void Zip(string path, IDictionary<string, string> parts)
+        /// <summary>Writes SpreadsheetML with its namespace as the default one (&lt;row&gt;, as Excel writes it) instead of the SDK's x: prefix.</summary>
+        sealed class DefaultNamespaceWriter : XmlTextWriter
         {
-            using (var zip = new ZipArchive(File.Create(path), ZipArchiveMode.Create))
-                foreach (var p in parts)
-                    using (var w = new StreamWriter(zip.CreateEntry(p.Key).Open(), new UTF8Encoding(false)))
-                        w.Write("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>" + p.Value);
+            public DefaultNamespaceWriter(Stream s) : base(s, new UTF8Encoding(false)) { }
+            public override void WriteStartElement(string prefix, string localName, string ns) => base.WriteStartElement(prefix == "x" ? "" : prefix, localName, ns);
         }
-
-        const string Rel = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
-        const string Pkg = "http://schemas.openxmlformats.org/package/2006";
 
         public void WriteXlsx(string path, string sheetName, bool asText)
         {
-            string Col(int i) => i < 26 ? ((char)('A' + i)).ToString() : Col(i / 26 - 1) + (char)('A' + i % 26);
-            string Cell(int r, int c, object v, string t) =>
+            S.Cell Cell(object v, string t) =>
                 !asText && v != null && (v is double || v is float || v is decimal || v is int || v is long || v is short)
-                    ? $"<c r=\"{Col(c)}{r}\"><v>{Convert.ToDouble(v).ToString("R", CultureInfo.InvariantCulture)}</v></c>"
-                    : $"<c r=\"{Col(c)}{r}\" t=\"inlineStr\"><is><t xml:space=\"preserve\">{X(t)}</t></is></c>";
-            var sb = new StringBuilder("<worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><sheetData>");
-            sb.Append("<row r=\"1\">").Append(string.Concat(Headers.Select((h, c) => Cell(1, c, null, h)))).Append("</row>");
-            for (int r = 0; r < Texts.Count; r++)
-                sb.Append($"<row r=\"{r + 2}\">").Append(string.Concat(Texts[r].Select((t, c) => Cell(r + 2, c, Values[r][c], t)))).Append("</row>");
-            sb.Append("</sheetData></worksheet>");
+                    ? new S.Cell { CellValue = new S.CellValue(Convert.ToDouble(v)) }
+                    : new S.Cell(new S.InlineString(new S.Text(t ?? "") { Space = SpaceProcessingModeValues.Preserve })) { DataType = S.CellValues.InlineString };
+            var sheetData = new S.SheetData(new S.Row(Headers.Select(h => Cell(null, h))) { RowIndex = 1 });
+            sheetData.Append(Texts.Select((t, r) => new S.Row(t.Select((x, c) => Cell(Values[r][c], x))) { RowIndex = (uint)r + 2 }));
             var name = string.IsNullOrWhiteSpace(sheetName) ? "Sheet1" : new string(sheetName.Where(ch => "[]:*?/\\".IndexOf(ch) < 0).Take(31).ToArray());
-            Zip(path, new Dictionary<string, string>
+            using (var doc = SpreadsheetDocument.Create(path, SpreadsheetDocumentType.Workbook))
             {
-                ["[Content_Types].xml"] = $"<Types xmlns=\"{Pkg}/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>",
-                ["_rels/.rels"] = $"<Relationships xmlns=\"{Pkg}/relationships\"><Relationship Id=\"rId1\" Type=\"{Rel}/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>",
-                ["xl/workbook.xml"] = $"<workbook xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"{Rel}\"><sheets><sheet name=\"{X(name)}\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>",
-                ["xl/_rels/workbook.xml.rels"] = $"<Relationships xmlns=\"{Pkg}/relationships\"><Relationship Id=\"rId1\" Type=\"{Rel}/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>",
-                ["xl/worksheets/sheet1.xml"] = sb.ToString(),
-            });
+                var book = doc.AddWorkbookPart();
+                var sheet = book.AddNewPart<WorksheetPart>();
+                using (var w = new DefaultNamespaceWriter(sheet.GetStream(FileMode.Create)))
+                {
+                    w.WriteStartDocument(true);
+                    new S.Worksheet(sheetData).WriteTo(w);
+                }
+                book.Workbook = new S.Workbook(new S.Sheets(new S.Sheet { Name = name, SheetId = 1, Id = book.GetIdOfPart(sheet) }));
+            }
         }
 
         public void WriteDocx(string path)
         {
-            string Row(string[] cells, bool bold) => "<w:tr>" + string.Concat(cells.Select(c =>
-                $"<w:tc><w:p><w:r>{(bold ? "<w:rPr><w:b/></w:rPr>" : "")}<w:t xml:space=\"preserve\">{X(c)}</w:t></w:r></w:p></w:tc>")) + "</w:tr>";
-            var border = string.Concat(new[] { "top", "left", "bottom", "right", "insideH", "insideV" }.Select(b => $"<w:{b} w:val=\"single\" w:sz=\"4\"/>"));
-            var body = $"<w:tbl><w:tblPr><w:tblBorders>{border}</w:tblBorders></w:tblPr>{Row(Headers, true)}{string.Concat(Texts.Select(t => Row(t, false)))}</w:tbl>";
-            Zip(path, new Dictionary<string, string>
+            Wp.TableRow Row(string[] cells, bool bold) => new Wp.TableRow(cells.Select(c =>
             {
-                ["[Content_Types].xml"] = $"<Types xmlns=\"{Pkg}/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/word/document.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.wordprocessingml.document.main+xml\"/></Types>",
-                ["_rels/.rels"] = $"<Relationships xmlns=\"{Pkg}/relationships\"><Relationship Id=\"rId1\" Type=\"{Rel}/officeDocument\" Target=\"word/document.xml\"/></Relationships>",
-                ["word/document.xml"] = $"<w:document xmlns:w=\"http://schemas.openxmlformats.org/wordprocessingml/2006/main\"><w:body>{body}<w:p/></w:body></w:document>",
-            });
+                var run = new Wp.Run(new Wp.Text(c ?? "") { Space = SpaceProcessingModeValues.Preserve });
+                if (bold) run.PrependChild(new Wp.RunProperties(new Wp.Bold()));
+                return new Wp.TableCell(new Wp.Paragraph(run));
+            }));
+            var borders = new Wp.TableBorders(new Wp.TopBorder(), new Wp.LeftBorder(), new Wp.BottomBorder(), new Wp.RightBorder(),
+                new Wp.InsideHorizontalBorder(), new Wp.InsideVerticalBorder());
+            foreach (var b in borders.Elements<Wp.BorderType>()) { b.Val = Wp.BorderValues.Single; b.Size = 4; }
+            var table = new Wp.Table(new Wp.TableProperties(borders), Row(Headers, true));
+            table.Append(Texts.Select(t => Row(t, false)));
+            using (var doc = WordprocessingDocument.Create(path, WordprocessingDocumentType.Document))
+                doc.AddMainDocumentPart().Document = new Wp.Document(new Wp.Body(table, new Wp.Paragraph()));
         }
 
         /// <summary>Landscape A4 pages of a ruled table in Helvetica (a standard PDF font, nothing embedded).</summary>

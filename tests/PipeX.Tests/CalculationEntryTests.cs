@@ -59,32 +59,17 @@ namespace PipeX.Tests
             return pump;
         }
 
-        /// <summary>Opens the calculation window from MainForm on the pump, as its recent-pump path does.</summary>
-        static MainCalculationForm Open(Pump pump)
-        {
-            var main = new MainForm();
-            main.Show();
-            main.focusedTvPump = new PipexWorker().PumpService.Get(c => c.Id == pump.Id, c => c.Project);
-            main.recentPumpSelected = true;
-            main.bbiOpenCalculation.PerformClick();
-            Ui.Pump();
-            return Application.OpenForms.OfType<MainCalculationForm>().Single();
-        }
-
-        static T F<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-
-        static void Ribbon(MainCalculationForm calc, string item) => F<BarButtonItem>(calc, item).PerformClick();
+        static void Ribbon(MainCalculationForm calc, string item) => Ui.Field<BarButtonItem>(calc, item).PerformClick();
 
         /// <summary>Clicks a command button (Edit, Clone, Delete) of a grid's focused row.</summary>
         static void Command(MainCalculationForm calc, string commands, string caption)
         {
-            var item = F<RepositoryItemButtonEdit>(calc, commands);
+            var item = Ui.Field<RepositoryItemButtonEdit>(calc, commands);
             item.RaiseButtonClick(null, item.Buttons.Single(b => b.Caption == caption));
             Ui.Pump();
         }
 
-        static GridView View(MainCalculationForm calc, string name) => F<GridView>(calc, name);
+        static GridView View(MainCalculationForm calc, string name) => Ui.Field<GridView>(calc, name);
 
         static void MouseUp(Control control, MouseButtons button, Point at) =>
             control.GetType().GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)
@@ -95,7 +80,7 @@ namespace PipeX.Tests
         {
             DXMenuItem item = null;
             void Capture(object s, PopupMenuShowingEventArgs e) => item = e.Menu.Items.Single(i => i.Caption == caption);
-            var grid = F<DataGridView>(view.GridControl, "Grid");
+            var grid = Ui.Field<DataGridView>(view.GridControl, "Grid");
             var cell = grid.GetCellDisplayRectangle(1, view.FocusedRowHandle, false);
             view.PopupMenuShowing += Capture;
             MouseUp(grid, MouseButtons.Right, new Point(cell.X + 2, cell.Y + 2));
@@ -107,7 +92,7 @@ namespace PipeX.Tests
         /// <summary>Clicks the header button of that caption on a dock panel.</summary>
         static void PanelButton(MainCalculationForm calc, string panel, string caption)
         {
-            var dock = F<DockPanel>(calc, panel);
+            var dock = Ui.Field<DockPanel>(calc, panel);
             var buttons = (System.Collections.IEnumerable)typeof(DockPanel).GetMethod("HeaderButtons", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dock, null);
             var bounds = buttons.Cast<ValueTuple<IButton, Rectangle>>().Single(b => b.Item1?.Properties.Caption == caption).Item2;
             MouseUp(dock, MouseButtons.Left, new Point(bounds.X + 2, bounds.Y + 2));
@@ -134,7 +119,7 @@ namespace PipeX.Tests
             string text = null;
             Ui.Expect(f =>
             {
-                F<BaseEdit>(f, editor).InvalidValue += (s, e) => text = e.ErrorText;
+                Ui.Field<BaseEdit>(f, editor).InvalidValue += (s, e) => text = e.ErrorText;
                 fill(f);
                 Save(f);
                 Ui.Click(f, "Cancel");
@@ -180,19 +165,19 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.ClosedSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
                 string innerDiaShown = null;
                 var d80 = new PipexWorker().PipeDiaProService.Get(c => c.NominalDia == 80).Id;
 
                 Enter(f =>
                 {
-                    F<LookUpEdit>(f, "lookupStartNode").EditValue = NodeId(pump, 2);
-                    F<LookUpEdit>(f, "lookupEndNode").EditValue = NodeId(pump, 4);
-                    F<LookUpEdit>(f, "lookupPipeName").EditValue = new PipexWorker().PipeTypeProService.Get(c => c.PipeName == "Steel").Id;
-                    F<LookUpEdit>(f, "lookupNominalDia").EditValue = d80;
-                    F<TextEdit>(f, "txtLength").EditValue = 12.0;
-                    F<TextEdit>(f, "txtFlow").EditValue = 1.5;
-                    innerDiaShown = F<TextEdit>(f, "txtInnerDia").Text;
+                    Ui.Field<LookUpEdit>(f, "lookupStartNode").EditValue = NodeId(pump, 2);
+                    Ui.Field<LookUpEdit>(f, "lookupEndNode").EditValue = NodeId(pump, 4);
+                    Ui.Field<LookUpEdit>(f, "lookupPipeName").EditValue = new PipexWorker().PipeTypeProService.Get(c => c.PipeName == "Steel").Id;
+                    Ui.Field<LookUpEdit>(f, "lookupNominalDia").EditValue = d80;
+                    Ui.Field<TextEdit>(f, "txtLength").EditValue = 12.0;
+                    Ui.Field<TextEdit>(f, "txtFlow").EditValue = 1.5;
+                    innerDiaShown = Ui.Field<TextEdit>(f, "txtInnerDia").Text;
                 });
                 Ribbon(calc, "bbiAddNewPipeSection");
 
@@ -215,7 +200,7 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.OpenSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
                 var messages = new List<string>();
                 string innerDiaShown = null;
                 var copperId = new PipexWorker().PipeTypeProService.Get(c => c.PipeName == "Copper").Id;
@@ -223,7 +208,7 @@ namespace PipeX.Tests
                 EditRow(calc, "EdgeCalcCommandButtonEditor", f =>
                 {
                     Field(f, "EdgePipeTypeProId").EditValue = copperId;
-                    innerDiaShown = F<BaseEdit>(calc, "innerDiaRealEditor").Text;
+                    innerDiaShown = Ui.Field<BaseEdit>(calc, "innerDiaRealEditor").Text;
                     Field(f, "Flow").EditValue = 0.5;
                 }, "OK", messages);
 
@@ -246,7 +231,7 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.ClosedSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
 
                 RowMenu(View(calc, "bgvEdgeCalculation"), "Clone");
 
@@ -268,7 +253,7 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.OpenSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
                 var first = Section(pump, 1);
                 var messages = new List<string>();
 
@@ -299,14 +284,14 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.OpenSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
                 var messages = new List<string>();
 
                 Enter(f =>
                 {
-                    F<LookUpEdit>(f, "lookupNodesType").EditValue = NodesType.HeatExchange;
-                    F<TextEdit>(f, "txtElevation").EditValue = -2.5;
-                    F<TextEdit>(f, "txtTerminalFlow").EditValue = 0.8;
+                    Ui.Field<LookUpEdit>(f, "lookupNodesType").EditValue = NodesType.HeatExchange;
+                    Ui.Field<TextEdit>(f, "txtElevation").EditValue = -2.5;
+                    Ui.Field<TextEdit>(f, "txtTerminalFlow").EditValue = 0.8;
                 });
                 Ui.Expect("OK", messages);
                 Ribbon(calc, "bbiAddNode");
@@ -326,7 +311,7 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.ClosedSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
                 var messages = new List<string>();
                 View(calc, "gvNodes").FocusedRowHandle = 1;
 
@@ -344,11 +329,11 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.ClosedSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
                 View(calc, "gvNodes").FocusedRowHandle = 1;
 
                 EditRow(calc, "NodesCommandButtonEditor", f => Field(f, "Elevation").EditValue = 7.0, "No");
-                Enter(f => F<ComboBoxEdit>(f, "cmbDescription").EditValue = "Tap");
+                Enter(f => Ui.Field<ComboBoxEdit>(f, "cmbDescription").EditValue = "Tap");
                 Ribbon(calc, "bbiAddOtherPressureDrop");
 
                 Assert.Equal(0, new PipexWorker().NodeService.Get(c => c.PumpId == pump.Id && c.NodeNo == 2).Elevation);
@@ -363,7 +348,7 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.ClosedSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
                 var nodes = View(calc, "gvNodes");
                 var messages = new List<string>();
 
@@ -392,13 +377,13 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.ClosedSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
 
                 Enter(f =>
                 {
-                    var fitting = F<LookUpEdit>(f, "lookupFittingValve");
+                    var fitting = Ui.Field<LookUpEdit>(f, "lookupFittingValve");
                     fitting.EditValue = new PipexWorker().FittingValveProService.Get(c => c.FittingValveType == "Tee").Id;
-                    F<TextEdit>(f, "txtQuantity").EditValue = 2;
+                    Ui.Field<TextEdit>(f, "txtQuantity").EditValue = 2;
                 });
                 Ribbon(calc, "bbiAddEdgeFittingValve");
 
@@ -415,14 +400,14 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.OpenSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
                 var teeId = new PipexWorker().FittingValveProService.Get(c => c.FittingValveType == "Tee").Id;
                 object kShown = null;
 
                 EditRow(calc, "EdgeFitValCommandButtonEditor", f =>
                 {
                     Field(f, "FittingValveProId").EditValue = teeId;
-                    kShown = F<BaseEdit>(calc, "kCoeffRealEditor").EditValue;
+                    kShown = Ui.Field<BaseEdit>(calc, "kCoeffRealEditor").EditValue;
                     Field(f, "Quantity").EditValue = 3;
                 });
 
@@ -442,7 +427,7 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.ClosedSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
 
                 Ui.Expect("Yes");
                 Command(calc, "EdgeFitValCommandButtonEditor", "Delete");
@@ -465,15 +450,15 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.OpenSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
                 string totalShown = null;
 
                 Enter(f =>
                 {
-                    F<ComboBoxEdit>(f, "cmbDescription").EditValue = "PICV Valve";
-                    F<TextEdit>(f, "txtQuantity").EditValue = 2;
-                    F<TextEdit>(f, "txtPressureDropPerEach").EditValue = 15.0;
-                    totalShown = F<TextEdit>(f, "txtTotalPressureDrop").Text;
+                    Ui.Field<ComboBoxEdit>(f, "cmbDescription").EditValue = "PICV Valve";
+                    Ui.Field<TextEdit>(f, "txtQuantity").EditValue = 2;
+                    Ui.Field<TextEdit>(f, "txtPressureDropPerEach").EditValue = 15.0;
+                    totalShown = Ui.Field<TextEdit>(f, "txtTotalPressureDrop").Text;
                 });
                 PanelButton(calc, "dpOtherPD", "Add");
 
@@ -496,7 +481,7 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.ClosedSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
 
                 EditRow(calc, "OtherPdCommandButtonEditor", f =>
                 {
@@ -518,7 +503,7 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.OpenSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
 
                 Ui.Expect("Yes");
                 Command(calc, "OtherPdCommandButtonEditor", "Delete");
@@ -541,7 +526,7 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.ClosedSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
                 var refusals = new List<Func<string>>();
                 void Try(string editor, Action<Form> fill)
                 {
@@ -549,20 +534,20 @@ namespace PipeX.Tests
                     Ribbon(calc, "bbiAddNewPipeSection");
                 }
 
-                Try("txtEdgeNo", f => F<TextEdit>(f, "txtEdgeNo").EditValue = 2);
-                Try("txtEdgeNo", f => F<TextEdit>(f, "txtEdgeNo").EditValue = null);
-                Try("txtEdgeNo", f => F<TextEdit>(f, "txtEdgeNo").EditValue = 1000001);
-                Try("txtLength", f => F<TextEdit>(f, "txtLength").EditValue = -1.0);
-                Try("txtFlow", f => F<TextEdit>(f, "txtFlow").EditValue = 1000001.0);
-                Try("txtRoughness", f => F<BaseEdit>(f, "txtRoughness").EditValue = 7.0);
-                Try("txtTemperature", f => F<TextEdit>(f, "txtTemperature").EditValue = 181.0);
-                Try("txtGlycol", f => F<TextEdit>(f, "txtGlycol").EditValue = 61.0);
-                Try("lookupStartNode", f => F<LookUpEdit>(f, "lookupStartNode").EditValue = NodeId(pump, 3));
-                Try("lookupStartNode", f => F<LookUpEdit>(f, "lookupStartNode").EditValue = NodeId(pump, 1));
-                Try("lookupStartNode", f => F<LookUpEdit>(f, "lookupStartNode").EditValue = NodeId(pump, 4));
-                Try("lookupEndNode", f => F<LookUpEdit>(f, "lookupEndNode").EditValue = NodeId(pump, 1));
-                Try("lookupEndNode", f => F<LookUpEdit>(f, "lookupEndNode").EditValue = NodeId(pump, 3));
-                Try("lookupEndNode", f => { F<LookUpEdit>(f, "lookupStartNode").EditValue = NodeId(pump, 2); F<LookUpEdit>(f, "lookupEndNode").EditValue = NodeId(pump, 2); });
+                Try("txtEdgeNo", f => Ui.Field<TextEdit>(f, "txtEdgeNo").EditValue = 2);
+                Try("txtEdgeNo", f => Ui.Field<TextEdit>(f, "txtEdgeNo").EditValue = null);
+                Try("txtEdgeNo", f => Ui.Field<TextEdit>(f, "txtEdgeNo").EditValue = 1000001);
+                Try("txtLength", f => Ui.Field<TextEdit>(f, "txtLength").EditValue = -1.0);
+                Try("txtFlow", f => Ui.Field<TextEdit>(f, "txtFlow").EditValue = 1000001.0);
+                Try("txtRoughness", f => Ui.Field<BaseEdit>(f, "txtRoughness").EditValue = 7.0);
+                Try("txtTemperature", f => Ui.Field<TextEdit>(f, "txtTemperature").EditValue = 181.0);
+                Try("txtGlycol", f => Ui.Field<TextEdit>(f, "txtGlycol").EditValue = 61.0);
+                Try("lookupStartNode", f => Ui.Field<LookUpEdit>(f, "lookupStartNode").EditValue = NodeId(pump, 3));
+                Try("lookupStartNode", f => Ui.Field<LookUpEdit>(f, "lookupStartNode").EditValue = NodeId(pump, 1));
+                Try("lookupStartNode", f => Ui.Field<LookUpEdit>(f, "lookupStartNode").EditValue = NodeId(pump, 4));
+                Try("lookupEndNode", f => Ui.Field<LookUpEdit>(f, "lookupEndNode").EditValue = NodeId(pump, 1));
+                Try("lookupEndNode", f => Ui.Field<LookUpEdit>(f, "lookupEndNode").EditValue = NodeId(pump, 3));
+                Try("lookupEndNode", f => { Ui.Field<LookUpEdit>(f, "lookupStartNode").EditValue = NodeId(pump, 2); Ui.Field<LookUpEdit>(f, "lookupEndNode").EditValue = NodeId(pump, 2); });
 
                 Assert.Equal(new[]
                 {
@@ -583,11 +568,11 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.OpenSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
 
-                var refusal = Refused("lookupEndNode", f => F<LookUpEdit>(f, "lookupEndNode").EditValue = NodeId(pump, 4));
+                var refusal = Refused("lookupEndNode", f => Ui.Field<LookUpEdit>(f, "lookupEndNode").EditValue = NodeId(pump, 4));
                 Ribbon(calc, "bbiAddNewPipeSection");
-                Enter(f => { F<LookUpEdit>(f, "lookupStartNode").EditValue = NodeId(pump, 3); F<LookUpEdit>(f, "lookupEndNode").EditValue = NodeId(pump, 2); });
+                Enter(f => { Ui.Field<LookUpEdit>(f, "lookupStartNode").EditValue = NodeId(pump, 3); Ui.Field<LookUpEdit>(f, "lookupEndNode").EditValue = NodeId(pump, 2); });
                 Ribbon(calc, "bbiAddNewPipeSection");
                 View(calc, "bgvEdgeCalculation").FocusedRowHandle = 1;
                 var gridRefusal = EditRefused(calc, "EdgeCalcCommandButtonEditor", f => Field(f, "EndNodeId").EditValue = NodeId(pump, 4));
@@ -606,7 +591,7 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.ClosedSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
                 View(calc, "bgvEdgeCalculation").FocusedRowHandle = 1;
                 string Refuse(string field, object value) => EditRefused(calc, "EdgeCalcCommandButtonEditor", f => Field(f, field).EditValue = value);
 
@@ -639,7 +624,7 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.ClosedSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
                 var nodes = View(calc, "gvNodes");
                 var refusals = new List<Func<string>>();
                 void Try(string editor, Action<Form> fill)
@@ -648,12 +633,12 @@ namespace PipeX.Tests
                     Ribbon(calc, "bbiAddNode");
                 }
 
-                Try("txtNodeNo", f => F<TextEdit>(f, "txtNodeNo").EditValue = 3);
-                Try("txtNodeNo", f => F<TextEdit>(f, "txtNodeNo").EditValue = 1000001);
-                Try("txtElevation", f => F<TextEdit>(f, "txtElevation").EditValue = -1000001.0);
-                Try("txtTerminalFlow", f => F<TextEdit>(f, "txtTerminalFlow").EditValue = -1.0);
-                Try("lookupNodesType", f => F<LookUpEdit>(f, "lookupNodesType").EditValue = NodesType.Source);
-                Try("lookupNodesType", f => F<LookUpEdit>(f, "lookupNodesType").EditValue = NodesType.End);
+                Try("txtNodeNo", f => Ui.Field<TextEdit>(f, "txtNodeNo").EditValue = 3);
+                Try("txtNodeNo", f => Ui.Field<TextEdit>(f, "txtNodeNo").EditValue = 1000001);
+                Try("txtElevation", f => Ui.Field<TextEdit>(f, "txtElevation").EditValue = -1000001.0);
+                Try("txtTerminalFlow", f => Ui.Field<TextEdit>(f, "txtTerminalFlow").EditValue = -1.0);
+                Try("lookupNodesType", f => Ui.Field<LookUpEdit>(f, "lookupNodesType").EditValue = NodesType.Source);
+                Try("lookupNodesType", f => Ui.Field<LookUpEdit>(f, "lookupNodesType").EditValue = NodesType.End);
                 nodes.FocusedRowHandle = 3;
                 var gridDuplicate = EditRefused(calc, "NodesCommandButtonEditor", f => Field(f, "NodeNo").EditValue = 2);
                 nodes.FocusedRowHandle = 1;
@@ -688,20 +673,20 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.OpenSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
                 var elbowId = new PipexWorker().FittingValveProService.Get(c => c.FittingValveType == "Elbow").Id;
 
-                var fittingTwice = Refused("lookupFittingValve", f => F<LookUpEdit>(f, "lookupFittingValve").EditValue = elbowId);
+                var fittingTwice = Refused("lookupFittingValve", f => Ui.Field<LookUpEdit>(f, "lookupFittingValve").EditValue = elbowId);
                 Ribbon(calc, "bbiAddEdgeFittingValve");
                 var badQuantity = Refused("txtQuantity", f =>
                 {
-                    F<LookUpEdit>(f, "lookupFittingValve").EditValue = new PipexWorker().FittingValveProService.Get(c => c.FittingValveType == "Tee").Id;
-                    F<TextEdit>(f, "txtQuantity").EditValue = 0;
+                    Ui.Field<LookUpEdit>(f, "lookupFittingValve").EditValue = new PipexWorker().FittingValveProService.Get(c => c.FittingValveType == "Tee").Id;
+                    Ui.Field<TextEdit>(f, "txtQuantity").EditValue = 0;
                 });
                 Ribbon(calc, "bbiAddEdgeFittingValve");
                 var blankItem = Refused("cmbDescription", f => { });
                 Ribbon(calc, "bbiAddOtherPressureDrop");
-                var itemTwice = Refused("cmbDescription", f => F<ComboBoxEdit>(f, "cmbDescription").EditValue = "Cooling Coil");
+                var itemTwice = Refused("cmbDescription", f => Ui.Field<ComboBoxEdit>(f, "cmbDescription").EditValue = "Cooling Coil");
                 Ribbon(calc, "bbiAddOtherPressureDrop");
                 var gridBlank = EditRefused(calc, "OtherPdCommandButtonEditor", f => Field(f, "Description").EditValue = "");
                 var gridTwice = EditRefused(calc, "OtherPdCommandButtonEditor", f => Field(f, "Description").EditValue = "Cooling Coil");
@@ -725,9 +710,9 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.ClosedSystem);
-                var calc = Open(pump);
+                var calc = Ui.OpenCalculation(pump);
                 var messages = new List<string>();
-                Enter(f => F<LookUpEdit>(f, "lookupFittingValve").EditValue = new PipexWorker().FittingValveProService.Get(c => c.FittingValveType == "Tee").Id);
+                Enter(f => Ui.Field<LookUpEdit>(f, "lookupFittingValve").EditValue = new PipexWorker().FittingValveProService.Get(c => c.FittingValveType == "Tee").Id);
                 Ribbon(calc, "bbiAddEdgeFittingValve");
 
                 Ui.Expect("OK", messages);

@@ -85,39 +85,12 @@ namespace PipeX.Tests
             return pump;
         }
 
-        /// <summary>Runs a UI test on an empty database, with the window templates and dock layouts in a folder of its own.</summary>
+        /// <summary>Runs a UI test on an empty database.</summary>
         static void RunUi(Action test) => Ui.Run(() =>
         {
-            var settings = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "pipex-settings-" + Guid.NewGuid().ToString("N")));
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", settings.FullName);
-            try
-            {
-                Ui.ClearDatabase();
-                test();
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
-                settings.Delete(true);
-            }
+            Ui.ClearDatabase();
+            test();
         });
-
-        /// <summary>Opens the calculation window on the pump the way MainForm's recent-pump list does.</summary>
-        static MainCalculationForm OpenCalculation(Pump pump)
-        {
-            var main = Application.OpenForms.OfType<MainForm>().SingleOrDefault() ?? new MainForm();
-            main.Show();
-            main.focusedTvPump = new PipexWorker().PumpService.Get(c => c.Id == pump.Id, c => c.Project);
-            main.recentPumpSelected = true;
-            main.bbiOpenCalculation.PerformClick();
-            Ui.Pump();
-            return Application.OpenForms.OfType<MainCalculationForm>().Single();
-        }
-
-        static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-
-        static void Click(object owner, string item) => Field<BarButtonItem>(owner, item).PerformClick();
 
         static DataGridView Grid(Control control) => Ui.All(control).OfType<DataGridView>().First();
 
@@ -131,12 +104,12 @@ namespace PipeX.Tests
 
         /// <summary>The lines of the Calculation Summary: caption and shown value.</summary>
         static Dictionary<string, string> Summary(MainCalculationForm calc) =>
-            Grid(Field<Control>(calc, "vgcCalcSummary")).Rows.Cast<DataGridViewRow>().ToDictionary(r => (string)r.Cells[0].Value, r => (string)r.Cells[1].Value);
+            Grid(Ui.Field<Control>(calc, "vgcCalcSummary")).Rows.Cast<DataGridViewRow>().ToDictionary(r => (string)r.Cells[0].Value, r => (string)r.Cells[1].Value);
 
         /// <summary>Types a value into a line of the Calculation Summary and leaves it; false when the grid refused it.</summary>
         static bool EditSummary(MainCalculationForm calc, string caption, string text)
         {
-            var grid = Grid(Field<Control>(calc, "vgcCalcSummary"));
+            var grid = Grid(Ui.Field<Control>(calc, "vgcCalcSummary"));
             grid.Focus();
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == caption).Cells[1];
             grid.BeginEdit(true);
@@ -181,7 +154,7 @@ namespace PipeX.Tests
             RunUi(() =>
             {
                 var pump = AddClosedPump(new PipexWorker());
-                var calc = OpenCalculation(pump);
+                var calc = Ui.OpenCalculation(pump);
 
                 var summary = Summary(calc);
                 Assert.Equal("3.5000 L/s", summary["Total Calculated System Flow"]);
@@ -189,7 +162,7 @@ namespace PipeX.Tests
                 Assert.Equal(("5", "3", "1", "60.000 m"), (summary["Critical Path End Node"], summary["Critical Path HX Node"], summary["Critical Path Tag No"], summary["Critical Path Length"]));
                 Assert.Equal(("37.4736 kPa", "1.7339 kPa", "12.0000 kPa", "0.0000 kPa"), (summary["Total Friction Loss"], summary["Total Fittings Loss"], summary["Total Other Pressure Drop"], summary["Maximum Static Pressure"]));
                 Assert.Equal(("51.2076 kPa", "56.3283 kPa"), (summary["Total Calculated Pressure Drop"], summary["Total Calculated Pressure Drop With Safety"]));
-                var sections = Shown(Field<Control>(calc, "gcEdgeCalculation"));
+                var sections = Shown(Ui.Field<Control>(calc, "gcEdgeCalculation"));
                 Assert.Equal(new[] { "1.6168 m/s", "1.5223 m/s", "1.5223 m/s", "1.1417 m/s" }, sections.Select(s => s["Velocity"]));
                 Assert.Equal(new[] { "544.989 Pa/m", "664.346 Pa/m", "664.346 Pa/m", "386.81 Pa/m" }, sections.Select(s => s["Unit Friction Loss"]));
                 Assert.Equal(new[] { "1-2", "2-3", "3-5", "2-4" }, sections.Select(s => s["Start"] + "-" + s["End"]));
@@ -197,7 +170,7 @@ namespace PipeX.Tests
                 Assert.Equal(56.328338, stored.TotalCalculatedPressureDropWithSafety, 5);
                 Assert.Equal(3, stored.HighVelocityNo);
 
-                var warnings = Field<Control>(calc, "gcWarnings");
+                var warnings = Ui.Field<Control>(calc, "gcWarnings");
                 Assert.Equal(new[] { "1 HighVelocity", "1 HighUnitFrictionLoss", "2 HighVelocity", "2 HighUnitFrictionLoss", "3 HighVelocity", "3 HighUnitFrictionLoss" },
                     Shown(warnings).Select(w => w["Section No"] + " " + w["Warning"]));
                 MouseClickCell(Grid(warnings), 2, 0);
@@ -212,7 +185,7 @@ namespace PipeX.Tests
             RunUi(() =>
             {
                 var pump = AddClosedPump(new PipexWorker());
-                var calc = OpenCalculation(pump);
+                var calc = Ui.OpenCalculation(pump);
                 var errors = new List<string>();
                 var stayedOpen = false;
                 Ui.Expect(form =>
@@ -226,23 +199,23 @@ namespace PipeX.Tests
                     ((ToggleSwitch)Ui.All(form).First(c => c.Name == "tglIsHighUnitFrictionLossLimited")).EditValue = false;
                     Ui.Click(form, "Save");
                 });
-                Click(calc, "bbiHighVelocityLimit");
+                Ui.ClickItem(calc, "bbiHighVelocityLimit");
 
                 Assert.True(stayedOpen);
                 Assert.Equal(WarningMessages.HighVelocityLowerThanLowVelocity, errors.Single());
                 var stored = new PipexWorker().PumpService.Get(c => c.Id == pump.Id);
                 Assert.Equal((1.0, false, 4, 0), (stored.HighVelocityLimit, stored.IsHighUnitFrictionLossLimited, stored.HighVelocityNo.Value, stored.HighUnitFrictionLossNo.Value));
-                Assert.Equal("High Velocity Limit:1m/s", Field<BarButtonItem>(calc, "bbiHighVelocityLimit").Caption);
-                Assert.Equal("High UFL warnings: OFF", Field<BarButtonItem>(calc, "bbiHighUnitFrictionLimit").Caption);
+                Assert.Equal("High Velocity Limit:1m/s", Ui.Field<BarButtonItem>(calc, "bbiHighVelocityLimit").Caption);
+                Assert.Equal("High UFL warnings: OFF", Ui.Field<BarButtonItem>(calc, "bbiHighUnitFrictionLimit").Caption);
                 Assert.Equal(new[] { "1 HighVelocity", "2 HighVelocity", "3 HighVelocity", "4 HighVelocity" },
-                    Shown(Field<Control>(calc, "gcWarnings")).Select(w => w["Section No"] + " " + w["Warning"]));
+                    Shown(Ui.Field<Control>(calc, "gcWarnings")).Select(w => w["Section No"] + " " + w["Warning"]));
 
                 Ui.Expect(form =>
                 {
                     ((TextEdit)Ui.All(form).First(c => c.Name == "txtHighVelocityLimit")).Text = "2.5";
                     Ui.Click(form, "Cancel");
                 });
-                Click(calc, "bbiWarningParameters");
+                Ui.ClickItem(calc, "bbiWarningParameters");
                 Assert.True(EditSummary(calc, "Safety", "12"));
                 Assert.Equal((1.0, 12.0), (new PipexWorker().PumpService.Get(c => c.Id == pump.Id).HighVelocityLimit, new PipexWorker().PumpService.Get(c => c.Id == pump.Id).Safety));
             });
@@ -254,11 +227,11 @@ namespace PipeX.Tests
             RunUi(() =>
             {
                 var pump = AddOpenPump(new PipexWorker());
-                var calc = OpenCalculation(pump);
+                var calc = Ui.OpenCalculation(pump);
                 Assert.Equal(("117.4096 kPa", "129.4191 kPa", "148.8320 kPa", "30.000 m"), (Summary(calc)["Maximum Static Pressure"],
                     Summary(calc)["Total Calculated Pressure Drop"], Summary(calc)["Total Calculated Pressure Drop With Safety"], Summary(calc)["Critical Path Length"]));
                 var errors = new List<string>();
-                Field<VGridControl>(calc, "vgcCalcSummary").ValidatingEditor += (s, e) => { if (!e.Valid) errors.Add(e.ErrorText); };
+                Ui.Field<VGridControl>(calc, "vgcCalcSummary").ValidatingEditor += (s, e) => { if (!e.Valid) errors.Add(e.ErrorText); };
 
                 Assert.False(EditSummary(calc, "Safety", "10001"));
                 Assert.False(EditSummary(calc, "Duty Flow Per Pump", "-1"));
@@ -285,21 +258,21 @@ namespace PipeX.Tests
             RunUi(() =>
             {
                 var pump = AddOpenPump(new PipexWorker());
-                var calc = OpenCalculation(pump);
+                var calc = Ui.OpenCalculation(pump);
                 List<Dictionary<string, string>> paths = null, firstSections = null, secondSections = null;
                 string preview = null, report = null;
                 Ui.Expect(form =>
                 {
-                    paths = Shown(Field<Control>(form, "gcPaths"));
-                    firstSections = Shown(Field<Control>(form, "gcPathEdges"));
-                    var view = Field<GridView>(form, "gvPaths");
+                    paths = Shown(Ui.Field<Control>(form, "gcPaths"));
+                    firstSections = Shown(Ui.Field<Control>(form, "gcPathEdges"));
+                    var view = Ui.Field<GridView>(form, "gvPaths");
                     view.FocusedRowHandle = 1;
-                    secondSections = Shown(Field<Control>(form, "gcPathEdges"));
+                    secondSections = Shown(Ui.Field<Control>(form, "gcPathEdges"));
                     report = new PathEdgesReport((Entities.Model.Path)view.GetFocusedRow()).CreateDocumentText();
                     Ui.Expect(p => { preview = p.Text; p.Close(); });
-                    form.BeginInvoke((Action)(() => { Click(form, "bbiPrintPath"); form.Close(); }));
+                    form.BeginInvoke((Action)(() => { Ui.ClickItem(form, "bbiPrintPath"); form.Close(); }));
                 });
-                Click(calc, "bbiPaths");
+                Ui.ClickItem(calc, "bbiPaths");
 
                 Assert.Equal(new[] { "3  129.4191 kPa 117.4096 kPa 30 m", "4  82.2687 kPa 78.2731 kPa 25 m" },
                     paths.Select(p => $"{p["End Node"]} {p["HX Node"]} {p["Path Total PD"]} {p["Static Pressure"]} {p["Path Length"]}"));
@@ -317,9 +290,9 @@ namespace PipeX.Tests
             RunUi(() =>
             {
                 var pump = AddClosedPump(new PipexWorker());
-                var calc = OpenCalculation(pump);
-                ClickHeader(Field<DockPanel>(calc, "dpNode"), "Close");
-                ClickHeader(Field<DockPanel>(calc, "dpPipeSection"), "Cmd");
+                var calc = Ui.OpenCalculation(pump);
+                ClickHeader(Ui.Field<DockPanel>(calc, "dpNode"), "Close");
+                ClickHeader(Ui.Field<DockPanel>(calc, "dpPipeSection"), "Cmd");
                 calc.Location = new System.Drawing.Point(30, 40);
                 var messages = new List<string>();
                 Ui.Expect("Yes", messages);
@@ -327,21 +300,21 @@ namespace PipeX.Tests
                 Ui.Pump();
                 Assert.Equal(WarningMessages.ConfirmExit, messages.Single().Split('|')[1].Trim());
 
-                calc = OpenCalculation(pump);
-                var dpNode = Field<DockPanel>(calc, "dpNode");
-                var cmd = Field<DevExpress.XtraGrid.Columns.GridColumn>(calc, "bandedGridColumnCmd");
+                calc = Ui.OpenCalculation(pump);
+                var dpNode = Ui.Field<DockPanel>(calc, "dpNode");
+                var cmd = Ui.Field<DevExpress.XtraGrid.Columns.GridColumn>(calc, "bandedGridColumnCmd");
                 Assert.Equal((DockVisibility.Hidden, false, 30, 40), (dpNode.Visibility, cmd.Visible, calc.Left, calc.Top));
 
-                Click(calc, "bbiShowNodesPanel");
+                Ui.ClickItem(calc, "bbiShowNodesPanel");
                 Assert.Equal(DockVisibility.Visible, dpNode.Visibility);
                 ClickHeader(dpNode, "Close");
-                ClickHeader(Field<DockPanel>(calc, "dpWarning"), "Close");
-                Click(calc, "bbiShowAllPanels");
-                Assert.Equal((DockVisibility.Visible, DockVisibility.Visible), (dpNode.Visibility, Field<DockPanel>(calc, "dpWarning").Visibility));
-                ClickHeader(Field<DockPanel>(calc, "dpOtherPD"), "Close");
-                Click(calc, "bbiResetAllPanelViews");
-                Assert.Equal(DockVisibility.Visible, Field<DockPanel>(calc, "dpOtherPD").Visibility);
-                Click(calc, "bbiCmdColumnReset");
+                ClickHeader(Ui.Field<DockPanel>(calc, "dpWarning"), "Close");
+                Ui.ClickItem(calc, "bbiShowAllPanels");
+                Assert.Equal((DockVisibility.Visible, DockVisibility.Visible), (dpNode.Visibility, Ui.Field<DockPanel>(calc, "dpWarning").Visibility));
+                ClickHeader(Ui.Field<DockPanel>(calc, "dpOtherPD"), "Close");
+                Ui.ClickItem(calc, "bbiResetAllPanelViews");
+                Assert.Equal(DockVisibility.Visible, Ui.Field<DockPanel>(calc, "dpOtherPD").Visibility);
+                Ui.ClickItem(calc, "bbiCmdColumnReset");
                 Assert.True(cmd.Visible);
                 Assert.Contains("column1=\"True\"", File.ReadAllText(Directory.GetFiles(Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), "*PipeListProForm_cmdbtn.xml", SearchOption.AllDirectories).Single()));
             });
@@ -353,7 +326,7 @@ namespace PipeX.Tests
             RunUi(() =>
             {
                 var pump = AddClosedPump(new PipexWorker());
-                var calc = OpenCalculation(pump);
+                var calc = Ui.OpenCalculation(pump);
                 var folder = Directory.CreateDirectory(Path.Combine(Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), "export")).FullName;
                 var saved = new List<string>();
                 string Export(string item, string name)
@@ -367,7 +340,7 @@ namespace PipeX.Tests
                     Ui.Expect("OK", saved);
                     // The program then opens the file in the program the desktop associates with it;
                     // this machine has no such program.
-                    try { Click(calc, item); } catch (System.ComponentModel.Win32Exception) { }
+                    try { Ui.ClickItem(calc, item); } catch (System.ComponentModel.Win32Exception) { }
                     return file;
                 }
                 string Zipped(string file, string part)
@@ -407,19 +380,19 @@ namespace PipeX.Tests
             RunUi(() =>
             {
                 var pump = AddClosedPump(new PipexWorker());
-                var calc = OpenCalculation(pump);
+                var calc = Ui.OpenCalculation(pump);
                 var before = new PipexWorker().PumpService.Get(c => c.Id == pump.Id).ModifiedDate;
                 var messages = new List<string>();
                 Ui.Expect("Yes", messages);
-                Click(calc, "bbiClosePump");
+                Ui.ClickItem(calc, "bbiClosePump");
 
                 Assert.Contains(WarningMessages.ConfirmClosePump, messages.Single());
                 Assert.Equal("PipeX", calc.Text);
-                Assert.Empty(Grid(Field<Control>(calc, "gcEdgeCalculation")).Rows.Cast<DataGridViewRow>());
-                Assert.Empty(Grid(Field<Control>(calc, "gcWarnings")).Rows.Cast<DataGridViewRow>());
-                Assert.False(Field<DockPanel>(calc, "dpPipeSection").Enabled);
-                Assert.False(Field<BarButtonItem>(calc, "bbiClosePump").Enabled);
-                Assert.Equal("Select Pump", Field<BarButtonItem>(calc, "bbiSelectPumpAlt").Caption);
+                Assert.Empty(Grid(Ui.Field<Control>(calc, "gcEdgeCalculation")).Rows.Cast<DataGridViewRow>());
+                Assert.Empty(Grid(Ui.Field<Control>(calc, "gcWarnings")).Rows.Cast<DataGridViewRow>());
+                Assert.False(Ui.Field<DockPanel>(calc, "dpPipeSection").Enabled);
+                Assert.False(Ui.Field<BarButtonItem>(calc, "bbiClosePump").Enabled);
+                Assert.Equal("Select Pump", Ui.Field<BarButtonItem>(calc, "bbiSelectPumpAlt").Caption);
                 Assert.Equal(before, new PipexWorker().PumpService.Get(c => c.Id == pump.Id).ModifiedDate);
             });
         }

@@ -22,11 +22,6 @@ namespace PipeX.Tests
     {
         #region helpers
 
-        static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-
-        static void Click(object form, string bbi) => Field<BarButtonItem>(form, bbi).PerformClick();
-
         static DataGridView Grid(GridControl gc) => Ui.All(gc).OfType<DataGridView>().Single();
 
         static int ColumnIndex(GridControl gc, string fieldName) =>
@@ -133,23 +128,23 @@ namespace PipeX.Tests
                 var form = new PipeListComForm();
                 form.Show();
                 Ui.Pump();
-                var gcType = Field<GridControl>(form, "gcPipeTypeCom");
-                var gcDia = Field<GridControl>(form, "gcPipeDiaCom");
-                var gcFit = Field<GridControl>(form, "gcFittingValveCom");
+                var gcType = Ui.Field<GridControl>(form, "gcPipeTypeCom");
+                var gcDia = Ui.Field<GridControl>(form, "gcPipeDiaCom");
+                var gcFit = Ui.Field<GridControl>(form, "gcFittingValveCom");
 
-                Click(form, "bbiAddPipeType");
+                Ui.ClickItem(form, "bbiAddPipeType");
                 Assert.True(EditCell(gcType, 0, "PipeName", "Steel"));
                 Leave(gcType, gcDia);
 
                 Ui.Expect(entry =>
                 {
-                    Field<TextEdit>(entry, "txtNominalDia").EditValue = 50d;
-                    Field<TextEdit>(entry, "txtInnerDia").EditValue = 52.5;
+                    Ui.Field<TextEdit>(entry, "txtNominalDia").EditValue = 50d;
+                    Ui.Field<TextEdit>(entry, "txtInnerDia").EditValue = 52.5;
                     Ui.Click(entry, "Save");
                 });
-                Click(form, "bbiAddPipeDia");
+                Ui.ClickItem(form, "bbiAddPipeDia");
 
-                Click(form, "bbiAddFittingValve");
+                Ui.ClickItem(form, "bbiAddFittingValve");
                 Assert.True(EditCell(gcFit, 0, "FittingValveType", "Elbow90"));
                 Assert.True(EditCell(gcFit, 0, "Kcoefficient", "0.75"));
                 Leave(gcFit, gcType);
@@ -175,13 +170,13 @@ namespace PipeX.Tests
                 form.Show();
                 Ui.Pump();
 
-                var gcType = Field<GridControl>(form, "gcPipeTypeCom");
+                var gcType = Ui.Field<GridControl>(form, "gcPipeTypeCom");
                 Command(gcType, 0, last: false);
                 Assert.Equal("Steel[C]", ((PipeType)((GridView)gcType.MainView).GetFocusedRow()).PipeName);
                 ((GridView)gcType.MainView).FocusedRowHandle = 0;
                 var messages = new List<string>();
                 Ui.Expect("Yes", messages);
-                Command(Field<GridControl>(form, "gcPipeDiaCom"), 0, last: true);
+                Command(Ui.Field<GridControl>(form, "gcPipeDiaCom"), 0, last: true);
 
                 var reader = new PipexWorker();
                 var clone = reader.PipeTypeService.Get(c => c.PipeName == "Steel[C]");
@@ -205,16 +200,16 @@ namespace PipeX.Tests
                 var errors = new List<Exception>();
                 ExpectForm(copy =>
                 {
-                    Field<LookUpEdit>(copy, "lookUpCopyPipeProToCom").EditValue = project.Id;
-                    Tick(Field<GridControl>(copy, "gcCopyPipeFromPro"), 0);
-                    Click(copy, "bbiCopy");
+                    Ui.Field<LookUpEdit>(copy, "lookUpCopyPipeProToCom").EditValue = project.Id;
+                    Tick(Ui.Field<GridControl>(copy, "gcCopyPipeFromPro"), 0);
+                    Ui.ClickItem(copy, "bbiCopy");
                 }, errors);
-                Click(form, "bbiCopyPipeFromProject");
+                Ui.ClickItem(form, "bbiCopyPipeFromProject");
                 Assert.Empty(errors);
 
                 var reader = new PipexWorker();
                 Assert.True(reader.FittingValveService.Exist(c => c.PipeDia.PipeType.PipeName == "Copper" && c.PipeDia.NominalDia == 25 && c.FittingValveType == "GateValve"));
-                Assert.Equal("Copper", ((PipeType)((GridView)Field<GridControl>(form, "gcPipeTypeCom").MainView).GetRow(0)).PipeName);
+                Assert.Equal("Copper", ((PipeType)((GridView)Ui.Field<GridControl>(form, "gcPipeTypeCom").MainView).GetRow(0)).PipeName);
             });
         }
 
@@ -237,24 +232,24 @@ namespace PipeX.Tests
                 Ui.Expect("OK", messages);
                 // Opening the file's folder is Windows only; elsewhere it is reported as an error.
                 Ui.Expect("OK", messages);
-                Click(form, "bbiSavePipeComToFile");
+                Ui.ClickItem(form, "bbiSavePipeComToFile");
                 Assert.Contains("File is saved.", messages[0]);
 
                 AnswerFileDialog(file, "Open");
                 Ui.Expect("OK", messages);
-                Click(form, "bbiOpenPipeComFile");
+                Ui.ClickItem(form, "bbiOpenPipeComFile");
                 Assert.Contains("File is read.", messages.Last());
-                Assert.Equal(file, Field<TextEdit>(form, "txtRetrievedFileName").Text);
+                Assert.Equal(file, Ui.Field<TextEdit>(form, "txtRetrievedFileName").Text);
 
-                var gcRetrieve = Field<GridControl>(form, "gcRetrievePipeCom");
+                var gcRetrieve = Ui.Field<GridControl>(form, "gcRetrievePipeCom");
                 Tick(gcRetrieve, 0);
                 Tick(gcRetrieve, 1);
-                Click(form, "bbiRetrievePipeCom");
+                Ui.ClickItem(form, "bbiRetrievePipeCom");
 
                 var reader = new PipexWorker();
                 Assert.Equal(2, reader.PipeTypeService.GetList(c => c.PipeName == "Steel").Count);
                 Assert.Equal(2, reader.FittingValveService.GetList(c => c.FittingValveType == "TeeLine" && c.PipeDia.NominalDia == 22).Count);
-                Assert.Equal(4, ((GridView)Field<GridControl>(form, "gcPipeTypeCom").MainView).RowCount);
+                Assert.Equal(4, ((GridView)Ui.Field<GridControl>(form, "gcPipeTypeCom").MainView).RowCount);
                 File.Delete(file);
             });
         }
@@ -268,17 +263,17 @@ namespace PipeX.Tests
                 var form = new PipeListComForm();
                 form.Show();
                 Ui.Pump();
-                Field<GridColumn>(form, "gridColumnCmdPipeDia").Visible = false;
-                Click(form, "bbiClose");
+                Ui.Field<GridColumn>(form, "gridColumnCmdPipeDia").Visible = false;
+                Ui.ClickItem(form, "bbiClose");
                 Ui.Pump();
 
                 var again = new PipeListComForm();
                 again.Show();
                 Ui.Pump();
-                Assert.False(Field<GridColumn>(again, "gridColumnCmdPipeDia").Visible);
-                Assert.True(Field<GridColumn>(again, "gridColumnCmdPipeType").Visible);
-                Field<GridColumn>(again, "gridColumnCmdPipeDia").Visible = true;
-                Click(again, "bbiClose");
+                Assert.False(Ui.Field<GridColumn>(again, "gridColumnCmdPipeDia").Visible);
+                Assert.True(Ui.Field<GridColumn>(again, "gridColumnCmdPipeType").Visible);
+                Ui.Field<GridColumn>(again, "gridColumnCmdPipeDia").Visible = true;
+                Ui.ClickItem(again, "bbiClose");
             });
         }
 
@@ -296,23 +291,23 @@ namespace PipeX.Tests
 
                 ShowDialog(new PipeListProForm(project), form =>
                 {
-                    var gcType = Field<GridControl>(form, "gcPipeTypePro");
-                    var gcDia = Field<GridControl>(form, "gcPipeDiaPro");
-                    Click(form, "bbiAddPipeType");
+                    var gcType = Ui.Field<GridControl>(form, "gcPipeTypePro");
+                    var gcDia = Ui.Field<GridControl>(form, "gcPipeDiaPro");
+                    Ui.ClickItem(form, "bbiAddPipeType");
                     Assert.True(EditCell(gcType, 0, "PipeName", "PVC"));
                     Leave(gcType, gcDia);
-                    Click(form, "bbiAddPipeDia");
+                    Ui.ClickItem(form, "bbiAddPipeDia");
                     Assert.True(EditCell(gcDia, 0, "NominalDia", "32"));
                     Assert.True(EditCell(gcDia, 0, "InnerDia", "29.4"));
                     Leave(gcDia, gcType);
 
                     Ui.Expect(entry =>
                     {
-                        Field<TextEdit>(entry, "txtKcoefficient").EditValue = 0.3;
+                        Ui.Field<TextEdit>(entry, "txtKcoefficient").EditValue = 0.3;
                         Ui.Click(entry, "Save");
                     });
-                    Click(form, "bbiAddFittingValve");
-                    Assert.Equal(1, ((GridView)Field<GridControl>(form, "gcFittingValvePro").MainView).RowCount);
+                    Ui.ClickItem(form, "bbiAddFittingValve");
+                    Assert.Equal(1, ((GridView)Ui.Field<GridControl>(form, "gcFittingValvePro").MainView).RowCount);
                 });
 
                 var reader = new PipexWorker();
@@ -336,9 +331,9 @@ namespace PipeX.Tests
 
                 ShowDialog(new PipeListProForm(project), form =>
                 {
-                    Tick(Field<GridControl>(form, "gcCopyPipeComToPro"), 0);
-                    Click(form, "bbiCopyPipeComToPro");
-                    Assert.Equal(1, ((GridView)Field<GridControl>(form, "gcPipeTypePro").MainView).RowCount);
+                    Tick(Ui.Field<GridControl>(form, "gcCopyPipeComToPro"), 0);
+                    Ui.ClickItem(form, "bbiCopyPipeComToPro");
+                    Assert.Equal(1, ((GridView)Ui.Field<GridControl>(form, "gcPipeTypePro").MainView).RowCount);
                 });
 
                 Assert.True(new PipexWorker().FittingValveProService.Exist(c => c.PipeDiaPro.PipeTypePro.ProjectId == project.Id
@@ -361,13 +356,13 @@ namespace PipeX.Tests
                     var errors = new List<Exception>();
                     ExpectForm(copy =>
                     {
-                        Field<LookUpEdit>(copy, "lookUpCopyPipeProToPro").EditValue = source.Id;
-                        Tick(Field<GridControl>(copy, "gcCopyPipeFromPro"), 0);
-                        Click(copy, "bbiCopy");
+                        Ui.Field<LookUpEdit>(copy, "lookUpCopyPipeProToPro").EditValue = source.Id;
+                        Tick(Ui.Field<GridControl>(copy, "gcCopyPipeFromPro"), 0);
+                        Ui.ClickItem(copy, "bbiCopy");
                     }, errors);
-                    Click(form, "bbiCopyPipeFromProject");
+                    Ui.ClickItem(form, "bbiCopyPipeFromProject");
                     Assert.Empty(errors);
-                    Assert.Equal(1, ((GridView)Field<GridControl>(form, "gcPipeTypePro").MainView).RowCount);
+                    Assert.Equal(1, ((GridView)Ui.Field<GridControl>(form, "gcPipeTypePro").MainView).RowCount);
                 });
 
                 Assert.True(new PipexWorker().FittingValveProService.Exist(c => c.PipeDiaPro.PipeTypePro.ProjectId == project.Id
@@ -386,9 +381,9 @@ namespace PipeX.Tests
 
                 ShowDialog(new PipeListProForm(project), form =>
                 {
-                    var gcType = Field<GridControl>(form, "gcPipeTypePro");
+                    var gcType = Ui.Field<GridControl>(form, "gcPipeTypePro");
                     ((GridView)gcType.MainView).ValidatingEditor += (s, e) => { if (!e.Valid) errorTexts.Add(e.ErrorText); };
-                    var gcDia = Field<GridControl>(form, "gcPipeDiaPro");
+                    var gcDia = Ui.Field<GridControl>(form, "gcPipeDiaPro");
                     ((GridView)gcDia.MainView).ValidatingEditor += (s, e) => { if (!e.Valid) errorTexts.Add(e.ErrorText); };
                     Assert.False(EditCell(gcType, 0, "PipeName", new string('x', 31)));
                     Assert.False(EditCell(gcDia, 0, "InnerDia", "0"));
@@ -412,7 +407,7 @@ namespace PipeX.Tests
 
                 ShowDialog(new PipeListProForm(project), form =>
                 {
-                    var gcDia = Field<GridControl>(form, "gcPipeDiaPro");
+                    var gcDia = Ui.Field<GridControl>(form, "gcPipeDiaPro");
                     Ui.Expect("OK", messages);
                     Command(gcDia, 0, last: true);
 

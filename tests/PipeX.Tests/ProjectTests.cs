@@ -25,12 +25,12 @@ namespace PipeX.Tests
                 Ui.ClearDatabase();
                 var form = new ProjectListForm(null);
                 form.Show();
-                var gvProject = Field<GridView>(form, "gvProject");
+                var gvProject = Ui.Field<GridView>(form, "gvProject");
 
-                Field<BarButtonItem>(form, "bbiNew").PerformClick();
+                Ui.Field<BarButtonItem>(form, "bbiNew").PerformClick();
                 TypeCell(gvProject, gvProject.FocusedRowHandle, "Project No", "P-100");
                 TypeCell(gvProject, gvProject.FocusedRowHandle, "Project Name", "Tower");
-                Field<BarButtonItem>(form, "bbiNew").PerformClick();
+                Ui.Field<BarButtonItem>(form, "bbiNew").PerformClick();
                 TypeCell(gvProject, gvProject.FocusedRowHandle, "Project No", "P-200");
                 TypeCell(gvProject, gvProject.FocusedRowHandle, "Project Name", "Mall");
                 TypeCell(gvProject, RowOf(gvProject, "Tower"), "Client", "City Council");
@@ -52,11 +52,11 @@ namespace PipeX.Tests
                 Ui.ClearDatabase();
                 var form = new ProjectListForm(null);
                 form.Show();
-                var gvProject = Field<GridView>(form, "gvProject");
+                var gvProject = Ui.Field<GridView>(form, "gvProject");
                 var messages = new List<string>();
                 gvProject.ValidatingEditor += (s, e) => { if (!e.Valid) messages.Add(e.ErrorText); };
 
-                Field<BarButtonItem>(form, "bbiNew").PerformClick();
+                Ui.Field<BarButtonItem>(form, "bbiNew").PerformClick();
                 var posted = TypeCell(gvProject, gvProject.FocusedRowHandle, "Project Name", new string('x', 51));
 
                 Assert.False(posted);
@@ -76,7 +76,7 @@ namespace PipeX.Tests
                 var form = new ProjectListForm(null);
                 form.Show();
 
-                Field<BarButtonItem>(form, "bbiClone").PerformClick();
+                Ui.Field<BarButtonItem>(form, "bbiClone").PerformClick();
 
                 var worker = new PipexWorker();
                 var clone = worker.ProjectService.GetList(c => c.ProjectName == "Data test[C]").Single();
@@ -84,7 +84,7 @@ namespace PipeX.Tests
                 var clonedPump = worker.PumpService.GetList(c => c.ProjectId == clone.Id).Single();
                 Assert.Equal("P-1", clonedPump.PumpTagNo);
                 Assert.Single(worker.EdgeCalculationService.GetList(c => c.PumpId == clonedPump.Id));
-                Assert.Equal(2, Field<GridView>(form, "gvProject").RowCount);
+                Assert.Equal(2, Ui.Field<GridView>(form, "gvProject").RowCount);
             });
         }
 
@@ -100,15 +100,15 @@ namespace PipeX.Tests
                 worker.Commit();
                 var form = new ProjectListForm(open);
                 form.Show();
-                var gvProject = Field<GridView>(form, "gvProject");
+                var gvProject = Ui.Field<GridView>(form, "gvProject");
                 var messages = new List<string>();
 
                 gvProject.FocusedRowHandle = RowOf(gvProject, "Open");
                 Ui.Expect("OK", messages);
-                Field<BarButtonItem>(form, "bbiDelete").PerformClick();
+                Ui.Field<BarButtonItem>(form, "bbiDelete").PerformClick();
                 gvProject.FocusedRowHandle = RowOf(gvProject, "Other");
                 Ui.Expect("Yes", messages);
-                Field<BarButtonItem>(form, "bbiDelete").PerformClick();
+                Ui.Field<BarButtonItem>(form, "bbiDelete").PerformClick();
 
                 Assert.Contains("Project 'Open' cannot be deleted because it is being edited.", messages[0]);
                 Assert.Contains("delete project 'Other'", messages[1]);
@@ -127,7 +127,7 @@ namespace PipeX.Tests
                 var form = new ProjectListForm(null);
                 form.Show();
 
-                Field<BarButtonItem>(form, "bbiDelete").PerformClick();
+                Ui.Field<BarButtonItem>(form, "bbiDelete").PerformClick();
 
                 Assert.True(new PipexWorker().ProjectService.Exist(c => c.ProjectName == "Data test"));
             });
@@ -146,12 +146,12 @@ namespace PipeX.Tests
                 form.Show();
                 var messages = new List<string>();
 
-                TickRow(Field<GridView>(form, "gvProject"), 0);
-                Assert.True(Field<BarButtonItem>(form, "bbiSaveToFile").Enabled);
+                TickRow(Ui.Field<GridView>(form, "gvProject"), 0);
+                Assert.True(Ui.Field<BarButtonItem>(form, "bbiSaveToFile").Enabled);
                 Ui.Expect(dialog => AnswerFileDialog(dialog, file, "Save"));
                 Ui.Expect("OK", messages);
                 Ui.Expect("OK", messages); // under Mono, the Explorer the form opens after saving is missing
-                Field<BarButtonItem>(form, "bbiSaveToFile").PerformClick();
+                Ui.Field<BarButtonItem>(form, "bbiSaveToFile").PerformClick();
                 Assert.Contains("File is saved.", messages[0]);
                 Assert.True(File.Exists(file));
 
@@ -162,13 +162,13 @@ namespace PipeX.Tests
                     Ui.Expect("OK", messages);
                     dialog.BeginInvoke((Action)(() =>
                     {
-                        Field<BarButtonItem>(dialog, "bbiOpen").PerformClick();
-                        TickRow(Field<GridView>(dialog, "gvRetrieveProject"), 0);
-                        Field<BarButtonItem>(dialog, "bbiCopy").PerformClick();
+                        Ui.Field<BarButtonItem>(dialog, "bbiOpen").PerformClick();
+                        TickRow(Ui.Field<GridView>(dialog, "gvRetrieveProject"), 0);
+                        Ui.Field<BarButtonItem>(dialog, "bbiCopy").PerformClick();
                         dialog.Close();
                     }));
                 });
-                Field<BarButtonItem>(form, "bbiRetrieve").PerformClick();
+                Ui.Field<BarButtonItem>(form, "bbiRetrieve").PerformClick();
 
                 Assert.Contains("File is read.", messages[messages.Count - 2]);
                 Assert.Contains(Win.Functions.WarningMessages.CopyDone, messages.Last());
@@ -176,7 +176,7 @@ namespace PipeX.Tests
                 var read = worker.ProjectService.GetList(c => c.ProjectName == "Data test[R]").Single();
                 var pump = worker.PumpService.GetList(c => c.ProjectId == read.Id).Single();
                 Assert.Single(worker.EdgeCalculationService.GetList(c => c.PumpId == pump.Id));
-                Assert.Equal(2, Field<GridView>(form, "gvProject").RowCount);
+                Assert.Equal(2, Ui.Field<GridView>(form, "gvProject").RowCount);
             });
         }
 
@@ -197,10 +197,10 @@ namespace PipeX.Tests
 
                 Ui.Expect(dialog =>
                 {
-                    var gvProject = Field<GridView>(dialog, "gvProject");
+                    var gvProject = Ui.Field<GridView>(dialog, "gvProject");
                     projects = Names(gvProject, "ProjectName");
                     gvProject.FocusedRowHandle = RowOf(gvProject, "Second");
-                    pumps = Names(Field<GridView>(dialog, "gvPump"), "PumpTagNo");
+                    pumps = Names(Ui.Field<GridView>(dialog, "gvPump"), "PumpTagNo");
                     Ui.Click(dialog, "OK");
                 });
                 main.bbiOpenCalculation.PerformClick();
@@ -210,7 +210,7 @@ namespace PipeX.Tests
                 Assert.Equal(new[] { "Data test", "Second" }, projects.OrderBy(c => c));
                 Assert.Equal(new[] { "P-7" }, pumps);
                 Assert.Equal("PipeX - Second - P-7", calculation.Text);
-                Assert.Equal("P-7", Field<Pump>(calculation, "currentPump").PumpTagNo);
+                Assert.Equal("P-7", Ui.Field<Pump>(calculation, "currentPump").PumpTagNo);
             });
         }
 
@@ -224,7 +224,7 @@ namespace PipeX.Tests
                 var select = new ProjectPumpSelectForm(pump);
                 object focused = null;
 
-                Ui.Expect(dialog => { focused = Field<GridView>(dialog, "gvPump").GetFocusedRow(); Ui.Click(dialog, "Cancel"); });
+                Ui.Expect(dialog => { focused = Ui.Field<GridView>(dialog, "gvPump").GetFocusedRow(); Ui.Click(dialog, "Cancel"); });
                 select.ShowDialog();
                 select.Dispose();
 
@@ -232,17 +232,6 @@ namespace PipeX.Tests
                 Assert.False(select.IsPumpSelected);
                 Assert.Null(select.selectedPump);
             });
-        }
-
-        static T Field<T>(object owner, string name)
-        {
-            for (var type = owner.GetType(); type != null; type = type.BaseType)
-            {
-                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (field != null)
-                    return (T)field.GetValue(owner);
-            }
-            throw new MissingFieldException(owner.GetType().Name, name);
         }
 
         static string[] Names(GridView view, string field) =>

@@ -36,11 +36,6 @@ namespace PipeX.Tests
                 System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failures[0]).Throw();
         }
 
-        static T Get<T>(object owner, string field) =>
-            (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-
-        static void Click(object owner, string barItem) => Get<BarItem>(owner, barItem).PerformClick();
-
         static T Editor<T>(Control form, string name) where T : Control => Ui.All(form).OfType<T>().Single(c => c.Name == name);
 
         /// <summary>Ticks the check box of a row as a mouse click on it does.</summary>
@@ -73,7 +68,7 @@ namespace PipeX.Tests
             main.Show();
             Ui.Expect(select =>
             {
-                Get<GridView>(select, "gvPump").RowFocus("Id", pump.Id);
+                Ui.Field<GridView>(select, "gvPump").RowFocus("Id", pump.Id);
                 Ui.Click(select, "OK");
             });
             main.bbiOpenCalculation.PerformClick();
@@ -115,7 +110,7 @@ namespace PipeX.Tests
                         Editor<TextEdit>(entry, "txtMaxDutyFlow").EditValue = 12.5;
                         Press(entry, "Save");
                     });
-                    Click(list, "bbiAddPump");
+                    Ui.ClickItem(list, "bbiAddPump");
                     Ui.Expect(entry =>
                     {
                         var tag = Editor<TextEdit>(entry, "txtPumpTagNo");
@@ -126,16 +121,16 @@ namespace PipeX.Tests
                         stayedOpen = entry.Visible;
                         Ui.Click(entry, "Cancel");
                     });
-                    Click(list, "bbiAddPump");
+                    Ui.ClickItem(list, "bbiAddPump");
 
-                    var gvPump = Get<GridView>(list, "gvPump");
+                    var gvPump = Ui.Field<GridView>(list, "gvPump");
                     Assert.Equal(1, gvPump.RowCount);
                     Assert.Equal("P-1", ((Pump)gvPump.GetFocusedRow()).PumpTagNo);
                     // No pump is open, so there is no pump to refuse and delete stays off.
-                    Assert.False(Get<BarItem>(list, "bbiDeletePump").Enabled);
-                    Click(list, "bbiClose");
+                    Assert.False(Ui.Field<BarItem>(list, "bbiDeletePump").Enabled);
+                    Ui.ClickItem(list, "bbiClose");
                 }));
-                Click(main, "bbiNewPump");
+                Ui.ClickItem(main, "bbiNewPump");
                 Ui.Pump();
                 CloseCalculation();
                 Rethrow();
@@ -169,19 +164,19 @@ namespace PipeX.Tests
                     Ui.Expect(copy => Steps(copy, () =>
                     {
                         Editor<LookUpEdit>(copy, "lookUpCopyFromProject").EditValue = source.ProjectId;
-                        Tick(Get<GridControl>(copy, "gcCopyPumpFrom"), 0);
+                        Tick(Ui.Field<GridControl>(copy, "gcCopyPumpFrom"), 0);
                         Ui.Expect("Yes", messages);
-                        Click(copy, "bbiCopy");
-                        Click(copy, "bbiClose");
+                        Ui.ClickItem(copy, "bbiCopy");
+                        Ui.ClickItem(copy, "bbiClose");
                     }));
-                    Click(list, "bbiCopyFromOtherProject");
+                    Ui.ClickItem(list, "bbiCopyFromOtherProject");
 
-                    var gvPump = Get<GridView>(list, "gvPump");
+                    var gvPump = Ui.Field<GridView>(list, "gvPump");
                     Assert.Equal("P-1[C]", ((Pump)gvPump.GetRow(0)).PumpTagNo);
-                    Click(list, "bbiClose");
+                    Ui.ClickItem(list, "bbiClose");
                 }));
                 // With pumps on record, "New Pump" opens the pump list straight away.
-                Click(main, "bbiNewPump");
+                Ui.ClickItem(main, "bbiNewPump");
                 Ui.Pump();
                 CloseCalculation();
                 Rethrow();
@@ -212,9 +207,9 @@ namespace PipeX.Tests
 
                 Ui.Expect(list => Steps(list, () =>
                 {
-                    var gvPump = Get<GridView>(list, "gvPump");
+                    var gvPump = Ui.Field<GridView>(list, "gvPump");
                     Assert.Equal("P-1", ((Pump)gvPump.GetFocusedRow()).PumpTagNo);
-                    Click(list, "bbiClonePump");
+                    Ui.ClickItem(list, "bbiClonePump");
                     var clone = (Pump)gvPump.GetFocusedRow();
                     Assert.Equal("P-1[C]", clone.PumpTagNo);
                     cloneId = clone.Id;
@@ -223,14 +218,14 @@ namespace PipeX.Tests
 
                     gvPump.RowFocus("Id", pump.Id);
                     Ui.Expect("OK", messages);
-                    Click(list, "bbiDeletePump");
+                    Ui.ClickItem(list, "bbiDeletePump");
                     gvPump.RowFocus("Id", cloneId);
                     Ui.Expect("Yes", messages);
-                    Click(list, "bbiDeletePump");
+                    Ui.ClickItem(list, "bbiDeletePump");
                     Assert.Equal(1, gvPump.RowCount);
-                    Click(list, "bbiClose");
+                    Ui.ClickItem(list, "bbiClose");
                 }));
-                Click(calculation, "bbiPumps");
+                Ui.ClickItem(calculation, "bbiPumps");
                 Ui.Pump();
                 CloseCalculation();
                 Rethrow();
@@ -262,7 +257,7 @@ namespace PipeX.Tests
                     Editor<TextEdit>(form, "txtDefGlycol").EditValue = 20d;
                     Press(form, "Save");
                 });
-                Click(calculation, "bbiDefaultInputs");
+                Ui.ClickItem(calculation, "bbiDefaultInputs");
                 var shown = new List<object>();
                 Ui.Expect(entry =>
                 {
@@ -270,7 +265,7 @@ namespace PipeX.Tests
                     shown.AddRange(new[] { "txtTemperature", "txtRoughness", "txtGlycol" }.Select(n => Editor<TextEdit>(entry, n).EditValue));
                     Ui.Click(entry, "Cancel");
                 });
-                Click(calculation, "bbiAddNewPipeSection");
+                Ui.ClickItem(calculation, "bbiAddNewPipeSection");
                 CloseCalculation();
 
                 Assert.Equal(new object[] { 40d, 0.1, 20d }, shown);
@@ -302,7 +297,7 @@ namespace PipeX.Tests
                     stayedOpen = form.Visible;
                     Ui.Click(form, "Cancel");
                 });
-                Click(calculation, "bbiDefaultInputs");
+                Ui.ClickItem(calculation, "bbiDefaultInputs");
                 object shown = null;
                 Ui.Expect(entry =>
                 {
@@ -310,7 +305,7 @@ namespace PipeX.Tests
                     shown = Editor<TextEdit>(entry, "txtTemperature").EditValue;
                     Ui.Click(entry, "Cancel");
                 });
-                Click(calculation, "bbiAddNewPipeSection");
+                Ui.ClickItem(calculation, "bbiAddNewPipeSection");
                 CloseCalculation();
 
                 Assert.True(stayedOpen);

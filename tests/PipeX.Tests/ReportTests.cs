@@ -44,25 +44,6 @@ namespace PipeX.Tests
             return pump;
         }
 
-        /// <summary>Opens the calculation window on the pump the way Open Recent Pump does.</summary>
-        static MainCalculationForm OpenCalculation(Pump pump)
-        {
-            // A settings folder of its own: under Mono the window and dock layouts the program saved
-            // earlier (as files whose names hold backslashes) cannot be read back, and each such
-            // file would raise an error box when the window loads.
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pipex-report-tests", Guid.NewGuid().ToString("N")));
-            var main = new MainForm();
-            main.Show();
-            main.focusedTvPump = new PipexWorker().PumpService.Get(c => c.Id == pump.Id);
-            main.recentPumpSelected = true;
-            main.bbiOpenCalculation.PerformClick();
-            Ui.Pump();
-            return Application.OpenForms.OfType<MainCalculationForm>().Single();
-        }
-
-        static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-
         /// <summary>Clicks a header button of a dock panel with the mouse.</summary>
         static void ClickHeaderButton(DockPanel panel, string caption)
         {
@@ -87,9 +68,9 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddReportPump();
-                var calculation = OpenCalculation(pump);
+                var calculation = Ui.OpenCalculation(pump);
 
-                ClickHeaderButton(Field<DockPanel>(calculation, "dpCalculationSummary"), "Print");
+                ClickHeaderButton(Ui.Field<DockPanel>(calculation, "dpCalculationSummary"), "Print");
 
                 Assert.Equal("CalculationSummaryReport", Previews());
                 // The report's recalculation saved the pump's totals with the elbows and the strainer.
@@ -120,9 +101,9 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddReportPump();
-                var calculation = OpenCalculation(pump);
+                var calculation = Ui.OpenCalculation(pump);
 
-                ClickHeaderButton(Field<DockPanel>(calculation, "dpPipeSection"), "Print");
+                ClickHeaderButton(Ui.Field<DockPanel>(calculation, "dpPipeSection"), "Print");
 
                 Assert.Equal("EdgesReport", Previews());
                 var lines = Lines(new EdgesReport(new PipexWorker().PumpService.Get(c => c.Id == pump.Id)));
@@ -143,11 +124,11 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddReportPump();
-                var calculation = OpenCalculation(pump);
+                var calculation = Ui.OpenCalculation(pump);
 
-                ClickHeaderButton(Field<DockPanel>(calculation, "dpNode"), "Print");
-                ClickHeaderButton(Field<DockPanel>(calculation, "dpOtherPD"), "Print");
-                ClickHeaderButton(Field<DockPanel>(calculation, "dpEdgeFittingValve"), "Print");
+                ClickHeaderButton(Ui.Field<DockPanel>(calculation, "dpNode"), "Print");
+                ClickHeaderButton(Ui.Field<DockPanel>(calculation, "dpOtherPD"), "Print");
+                ClickHeaderButton(Ui.Field<DockPanel>(calculation, "dpEdgeFittingValve"), "Print");
 
                 Assert.Equal("NodesReport,OtherPressureDropsReport,EdgeFittingValvesReport", Previews());
                 var loaded = new PipexWorker().PumpService.Get(c => c.Id == pump.Id);
@@ -175,8 +156,8 @@ namespace PipeX.Tests
                 var otherPump = setup.PumpService.Add(new Pump { ProjectId = otherProject.Id, PumpTagNo = "P-12", HighVelocityLimit = 3, LowVelocityLimit = 0.1, HighUnitFrictionLossLimit = 4000, LowUnitFrictionLossLimit = 1, DefaultRoughness = 0.045 });
                 setup.NodeService.Add(new Node { PumpId = otherPump.Id, NodeNo = 1, NodesType = NodesType.End, DischargeFlow = 3 });
                 setup.Commit();
-                var calculation = OpenCalculation(pump);
-                var bbiReportViewer = Field<BarButtonItem>(calculation, "bbiReportViewer");
+                var calculation = Ui.OpenCalculation(pump);
+                var bbiReportViewer = Ui.Field<BarButtonItem>(calculation, "bbiReportViewer");
 
                 bbiReportViewer.PerformClick();
                 bbiReportViewer.PerformClick();
@@ -204,8 +185,8 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddReportPump();
-                var calculation = OpenCalculation(pump);
-                Field<BarButtonItem>(calculation, "bbiBulkReport").PerformClick();
+                var calculation = Ui.OpenCalculation(pump);
+                Ui.Field<BarButtonItem>(calculation, "bbiBulkReport").PerformClick();
                 var bulk = Application.OpenForms.OfType<BulkReportSelectForm>().Single();
                 Assert.False(bulk.Modal);
 

@@ -1,4 +1,7 @@
 using BLL.Workers;
+using DevExpress.XtraBars;
+using Win.Forms;
+using Win.Forms.CalculationForms;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -22,6 +25,9 @@ namespace PipeX.Tests
         public static void Run(Action test)
         {
             Exception error = null;
+            // Each UI test keeps the window templates and dock layouts the program saves in a folder of its own.
+            var settings = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pipex-settings-" + Guid.NewGuid().ToString("N")));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", settings.FullName);
             var thread = new Thread(() =>
             {
                 answers = new Queue<Action<Form>>();
@@ -46,10 +52,40 @@ namespace PipeX.Tests
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            if (!thread.Join(TimeSpan.FromMinutes(3)))
+            var finished = thread.Join(TimeSpan.FromMinutes(3));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
+            if (!finished)
                 throw new TimeoutException("The UI test did not finish.");
+            settings.Delete(true);
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>A field of a form or report, as its designer declared it.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                    return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>Clicks a ribbon or bar item of a form.</summary>
+        public static void ClickItem(object owner, string item) => Field<BarItem>(owner, item).PerformClick();
+
+        /// <summary>Opens the calculation window on the pump the way MainForm's recent-pump list does.</summary>
+        public static MainCalculationForm OpenCalculation(Entities.Model.Pump pump)
+        {
+            var main = Application.OpenForms.OfType<MainForm>().SingleOrDefault() ?? new MainForm();
+            main.Show();
+            main.focusedTvPump = new PipexWorker().PumpService.Get(c => c.Id == pump.Id, c => c.Project);
+            main.recentPumpSelected = true;
+            main.bbiOpenCalculation.PerformClick();
+            Pump();
+            return Application.OpenForms.OfType<MainCalculationForm>().Single();
         }
 
         /// <summary>Queues what to do with the next modal window that opens.</summary>

@@ -21,27 +21,8 @@ namespace Win.Forms.Reports.MainCalculationReports
 
         private void StartupMethods()
         {
-            RecalculateTotals();
+            EdgesReport.RecalculateTotals(currentPump);
             AssignDataToReport();
-        }
-
-        private void RecalculateTotals()
-        {
-            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-
-            var pw = new BLL.Workers.PipexWorker(null);
-
-            // The section totals come first: the paths and the pump results are summed from them.
-            foreach (var edge in pw.EdgeCalculationService.GetList(c => c.PumpId == currentPump.Id, c => c.Pump))
-            {
-                GeneralFunctions.GetTotalKcoeff(pw, edge);
-                GeneralFunctions.GetTotalOpd(pw, edge);
-            }
-            NodePathFunctions.AddPathsAndPathEdgesAndNodes(pw, currentPump);
-            GeneralFunctions.GetResults(pw, currentPump);
-
-            GeneralFunctions.GiveWarning(pw, currentPump);
-            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
 
         private void AssignDataToReport()

@@ -24,11 +24,15 @@ namespace Win.Forms.Reports.MainCalculationReports
         {
             // Recalculation must run first. AssignDataToReport queries the pump afresh, so the
             // report shows the new results and warnings only if they exist before that query.
-            RecalculateTotals();
+            RecalculateTotals(currentPump);
             AssignDataToReport();
         }
 
-        private void RecalculateTotals()
+        /// <summary>
+        /// Brings the pump's section totals, paths, results and warnings up to date before a report
+        /// of the pump reads them.
+        /// </summary>
+        internal static void RecalculateTotals(Pump currentPump)
         {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 

@@ -278,7 +278,7 @@ namespace PipeX.Tests
         #region nodes
 
         [Fact]
-        public void Add_Node_saves_the_node_and_warns_of_a_heat_exchange_node_in_an_open_system()
+        public void Add_Node_saves_the_node_warns_of_a_heat_exchange_node_in_an_open_system_and_adds_its_flow_to_the_summary()
         {
             Ui.Run(() =>
             {
@@ -301,6 +301,7 @@ namespace PipeX.Tests
                 Assert.Equal(new[] { -2.5, 0.8 }, new[] { node.Elevation, node.DischargeFlow });
                 Assert.Contains(WarningMessages.HxInOpenSystem, messages.Single());
                 Assert.Equal(node.Id, ((Node)View(calc, "gvNodes").GetFocusedRow()).Id);
+                Assert.Equal("1.8000 L/s", CalculationResultTests.Summary(calc)["Total Calculated System Flow"]);
             });
         }
 
@@ -342,12 +343,17 @@ namespace PipeX.Tests
         }
 
         [Fact]
-        public void A_node_used_by_a_section_is_not_deleted_and_a_free_node_is()
+        public void A_node_used_by_a_section_is_not_deleted_and_a_free_node_is_with_its_flow()
         {
             Ui.Run(() =>
             {
                 Ui.ClearDatabase();
                 var pump = AddSystem(SystemType.ClosedSystem);
+                var w = new PipexWorker();
+                var free = w.NodeService.Get(c => c.PumpId == pump.Id && c.NodeNo == 4);
+                free.DischargeFlow = 0.5;
+                w.NodeService.AddOrUpdate(free);
+                w.Commit();
                 var calc = Ui.OpenCalculation(pump);
                 var nodes = View(calc, "gvNodes");
                 var messages = new List<string>();
@@ -363,6 +369,7 @@ namespace PipeX.Tests
                 var left = new PipexWorker().NodeService.GetList(c => c.PumpId == pump.Id).Select(n => n.NodeNo).OrderBy(n => n);
                 Assert.Equal(new[] { 1, 2, 3 }, left);
                 Assert.Equal(3, nodes.RowCount);
+                Assert.Equal("1.0000 L/s", CalculationResultTests.Summary(calc)["Total Calculated System Flow"]);
             });
         }
 

@@ -103,7 +103,7 @@ namespace PipeX.Tests
         }
 
         /// <summary>The lines of the Calculation Summary: caption and shown value.</summary>
-        static Dictionary<string, string> Summary(MainCalculationForm calc) =>
+        internal static Dictionary<string, string> Summary(MainCalculationForm calc) =>
             Grid(Ui.Field<Control>(calc, "vgcCalcSummary")).Rows.Cast<DataGridViewRow>().ToDictionary(r => (string)r.Cells[0].Value, r => (string)r.Cells[1].Value);
 
         /// <summary>Types a value into a line of the Calculation Summary and leaves it; false when the grid refused it.</summary>

@@ -371,13 +371,14 @@ namespace PipeX.Tests
         }
 
         [Fact]
-        public void A_pipe_type_name_over_its_length_and_a_zero_inner_diameter_are_refused()
+        public void A_pipe_type_name_over_its_length_and_a_zero_inner_diameter_are_refused_in_a_cell_and_in_a_new_row()
         {
             Ui.Run(() =>
             {
                 Ui.ClearDatabase();
                 var project = AddProjectWithPipe(new PipexWorker(), "Job", "Copper");
                 var errorTexts = new List<string>();
+                var messages = new List<string>();
 
                 ShowDialog(new PipeListProForm(project), form =>
                 {
@@ -387,11 +388,21 @@ namespace PipeX.Tests
                     ((GridView)gcDia.MainView).ValidatingEditor += (s, e) => { if (!e.Valid) errorTexts.Add(e.ErrorText); };
                     Assert.False(EditCell(gcType, 0, "PipeName", new string('x', 31)));
                     Assert.False(EditCell(gcDia, 0, "InnerDia", "0"));
+                    // A new diameter left with its inner diameter at 0 is refused when it is posted,
+                    // and the window's worker goes on saving: the clone that follows is kept.
+                    Ui.ClickItem(form, "bbiAddPipeDia");
+                    Assert.True(EditCell(gcDia, 1, "NominalDia", "32"));
+                    Ui.Expect("OK", messages);
+                    Leave(gcDia, gcType);
+                    Assert.Equal(1, ((GridView)gcDia.MainView).RowCount);
+                    Command(gcDia, 0, last: false);
                 });
 
                 Assert.Equal(new[] { "The PipeName cannot exceed 30 characters", "InnerDia should be between 1E-05 and 10000mm" }, errorTexts);
+                Assert.Contains("InnerDia should be between 1E-05 and 10000mm", messages.Single());
                 var reader = new PipexWorker();
                 Assert.Equal("Copper", reader.PipeTypeProService.GetList(c => c.ProjectId == project.Id).Single().PipeName);
+                Assert.Equal(2, reader.PipeDiaProService.GetList(c => c.PipeTypePro.ProjectId == project.Id).Count());
             });
         }
 

@@ -118,7 +118,7 @@ namespace PipeX.Tests
         }
 
         [Fact]
-        public void Without_a_pump_open_delete_asks_nothing_and_deletes_nothing()
+        public void Without_a_pump_open_a_project_is_deleted_with_its_pumps_after_the_user_agrees()
         {
             Ui.Run(() =>
             {
@@ -126,10 +126,16 @@ namespace PipeX.Tests
                 DataLayerTests.AddPumpWithSection(new PipexWorker());
                 var form = new ProjectListForm(null);
                 form.Show();
+                var messages = new List<string>();
 
+                Ui.Expect("Yes", messages);
                 Ui.Field<BarButtonItem>(form, "bbiDelete").PerformClick();
 
-                Assert.True(new PipexWorker().ProjectService.Exist(c => c.ProjectName == "Data test"));
+                Assert.Contains("delete project 'Data test'", messages.Single());
+                var worker = new PipexWorker();
+                Assert.False(worker.ProjectService.Exist(c => true));
+                Assert.False(worker.PumpService.Exist(c => true));
+                Assert.Equal(0, Ui.Field<GridView>(form, "gvProject").RowCount);
             });
         }
 

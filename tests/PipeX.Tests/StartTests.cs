@@ -1,4 +1,6 @@
+using BLL.Workers;
 using DevExpress.LookAndFeel;
+using Entities.Model;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -36,6 +38,25 @@ namespace PipeX.Tests
                 Assert.Contains(WarningMessages.ConfirmExit, messages.Last());
                 Assert.True(main.bbiOpenCalculation.Enabled);
                 Assert.False(main.bbiCloseCalculation.Enabled);
+            });
+        }
+
+        [Fact]
+        public void Open_Recent_Pump_opens_the_pump_the_shown_window_lists()
+        {
+            Ui.Run(() =>
+            {
+                Ui.ClearDatabase();
+                var pump = DataLayerTests.AddPumpWithSection(new PipexWorker());
+                var main = new MainForm();
+                main.Show();
+                Ui.Pump();
+
+                Ui.ClickItem(main, "bbiOpenRecentPump");
+                Ui.Pump();
+
+                var calculation = Application.OpenForms.OfType<MainCalculationForm>().Single();
+                Assert.Equal(pump.Id, Ui.Field<Pump>(calculation, "currentPump").Id);
             });
         }
 

@@ -31,7 +31,10 @@ namespace Win.Forms
             bbiNewPump.ItemClick += BbiNewPump_ItemClick;
             bbiOpenRecentPump.ItemClick += BbiOpenRecentPump_ItemClick;
             bbiChangeTheme.ItemClick += BbiChangeTheme_ItemClick;
-            Activated += (s, e) => ListFunctions.GetRecentProjects(new PipexWorker(), gcRecentPumps, 10);
+            // Filled when first shown, and again on each return from the calculation window.
+            EventHandler fillRecentPumps = (s, e) => ListFunctions.GetRecentProjects(new PipexWorker(), gcRecentPumps, 10);
+            Shown += fillRecentPumps;
+            Activated += fillRecentPumps;
         }
 
         private void OpenCalculation()

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace Win.Functions
@@ -22,6 +23,21 @@ namespace Win.Functions
             var results = new List<ValidationResult>();
             if (row != null && row.GetType().GetProperty(view.FocusedColumn.FieldName) != null
                 && !Validator.TryValidateProperty(e.Value, new ValidationContext(row) { MemberName = view.FocusedColumn.FieldName }, results))
+            {
+                e.Valid = false;
+                e.ErrorText = results[0].ErrorMessage;
+            }
+        }
+
+        /// <summary>
+        /// Checks a new row against its entity's own limits before it is posted, so a row whose
+        /// cells were left at values the save would refuse (a K of 0) is refused with the entity's
+        /// message and never reaches the worker.
+        /// </summary>
+        public static void ValidateRowValues(object sender, ValidateRowEventArgs e)
+        {
+            var results = new List<ValidationResult>();
+            if (!Validator.TryValidateObject(e.Row, new ValidationContext(e.Row), results, true))
             {
                 e.Valid = false;
                 e.ErrorText = results[0].ErrorMessage;

@@ -171,7 +171,7 @@ namespace Win.Functions
         /// Deletes a node that no edge calculation uses as a start or end node. The node lookups
         /// are rebound afterwards.
         /// </summary>
-        public static void DeleteNodeRow(this GridView gridView, PipexWorker worker, Pump currentPump, GridControl gcNodes, GridControl gcEdgeCalculation, GridView bgvEdgeCalculation, GridView gvEdgeFittingsValves, GridView gvOtherPressureDrop, RepositoryItemLookUpEdit StartNodeIdEditor, RepositoryItemLookUpEdit EndNodeIdEditor)
+        public static void DeleteNodeRow(this GridView gridView, PipexWorker worker, Pump currentPump, GridControl gcNodes, GridControl gcEdgeCalculation, GridView bgvEdgeCalculation, GridView gvEdgeFittingsValves, GridView gvOtherPressureDrop, RepositoryItemLookUpEdit StartNodeIdEditor, RepositoryItemLookUpEdit EndNodeIdEditor, VGridControl vgcCalcSummary)
         {
 
             var rowHandle0 = bgvEdgeCalculation.FocusedRowHandle;
@@ -198,6 +198,8 @@ namespace Win.Functions
             worker.Commit();
             ListFunctions.GetNodes(worker, currentPump, gcNodes);
             NodePathFunctions.AddPathsAndPathEdgesAndNodes(worker, currentPump);
+            GeneralFunctions.GetResults(worker, currentPump);
+            ListFunctions.GetCalcSummary(worker, currentPump, vgcCalcSummary);
 
             //LookUpEdit must be refreshed
             var nodeSources = currentPump == null ? null : worker.NodeService.GetList(c => c.PumpId == currentPump.Id).OrderBy(c => c.NodeNo);
@@ -425,7 +427,7 @@ namespace Win.Functions
 
             // The project currently being edited is refused, so the open project is never deleted
             // from under the editor.
-            if (pro.Id == currentProject.Id)
+            if (pro.Id == currentProject?.Id)
             {
                 XtraMessageBox.Show("Project '" + pro.ProjectName + "' cannot be deleted because it is being edited.", "PipeX", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 return;

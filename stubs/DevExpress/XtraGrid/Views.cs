@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Export;
 using DevExpress.Utils;
@@ -33,6 +34,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Row { get; }
     }
     public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
+
+    public partial class ValidateRowEventArgs : RowObjectEventArgs
+    {
+        public ValidateRowEventArgs(int rowHandle, object row) : base(rowHandle, row) { }
+        public bool Valid { get; set; } = true;
+        public string ErrorText { get; set; }
+    }
+    public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
 
     public partial class CustomDrawEventArgs : EventArgs
     {
@@ -96,6 +105,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event RowObjectEventHandler RowUpdated;
         public event SelectionChangedEventHandler SelectionChanged;
         public event BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event ValidateRowEventHandler ValidateRow;
 
         public int RowCount => Rows.Count;
         public int FocusedRowHandle { get => focused; set => SetFocusedRow(value, false); }
@@ -180,7 +190,10 @@ namespace DevExpress.XtraGrid.Views.Base
             LayoutChanged();
         }
 
-        /// <summary>Ends an in-place edit and posts a new row added by AddNewRow.</summary>
+        /// <summary>
+        /// Ends an in-place edit and posts a new row added by AddNewRow. A row that ValidateRow refuses is
+        /// not posted: its error is shown and the row is dropped.
+        /// </summary>
         public void UpdateCurrentRow()
         {
             CloseEditor();
@@ -189,8 +202,14 @@ namespace DevExpress.XtraGrid.Views.Base
             newRow = null;
             if (newRowModified)
             {
-                RaiseRowUpdated(Rows.IndexOf(row), row);
-                return;
+                var args = new ValidateRowEventArgs(Rows.IndexOf(row), row);
+                ValidateRow?.Invoke(this, args);
+                if (args.Valid)
+                {
+                    RaiseRowUpdated(Rows.IndexOf(row), row);
+                    return;
+                }
+                MessageBox.Show(GridControl?.FindForm(), string.IsNullOrEmpty(args.ErrorText) ? "Invalid row" : args.ErrorText, "Invalid row", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             Rows.Remove(row);
             if (focused >= Rows.Count) focused = Rows.Count > 0 ? Rows.Count - 1 : InvalidRowHandle;

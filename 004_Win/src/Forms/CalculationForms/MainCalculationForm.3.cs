@@ -552,6 +552,8 @@ namespace Win.Forms.CalculationForms
                     ListFunctions.GetNodes(worker, currentPump, gcNodes);
                     ListFunctions.GetEdgeCalculations(worker, currentPump, gcEdgeCalculation);
                     NodePathFunctions.AddPathsAndPathEdgesAndNodes(worker, currentPump);
+                    GeneralFunctions.GetResults(worker, currentPump);
+                    ListFunctions.GetCalcSummary(worker, currentPump, vgcCalcSummary);
                     EdgeCalcNodeLookUpEditStartUpAssignData();
 
                     RowActionFunctions.RowFocusNoChange(bgvEdgeCalculation, focusHandleFirst);

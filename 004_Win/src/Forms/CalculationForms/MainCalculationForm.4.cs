@@ -288,7 +288,7 @@ namespace Win.Forms.CalculationForms
                     case "Delete":
                         gcNodes.BeginInvoke((MethodInvoker)(() =>
                         RowActionFunctions.DeleteNodeRow(gvNodes, worker, currentPump, gcNodes, gcEdgeCalculation, bgvEdgeCalculation,
-                                      gvEdgeFittingsValves, gvOtherPressureDrop, StartNodeIdEditor, EndNodeIdEditor)));
+                                      gvEdgeFittingsValves, gvOtherPressureDrop, StartNodeIdEditor, EndNodeIdEditor, vgcCalcSummary)));
                         break;
 
                     default:

@@ -265,7 +265,7 @@ namespace Win.Forms.CalculationForms
                     {
 
                         RowActionFunctions.DeleteNodeRow(gvNodes, worker, currentPump, gcNodes, gcEdgeCalculation, bgvEdgeCalculation
-                                        , gvEdgeFittingsValves, gvOtherPressureDrop, StartNodeIdEditor, EndNodeIdEditor);
+                                        , gvEdgeFittingsValves, gvOtherPressureDrop, StartNodeIdEditor, EndNodeIdEditor, vgcCalcSummary);
                     }
                     else if (row.View.Name == "gvOtherPressureDrop")
                     {

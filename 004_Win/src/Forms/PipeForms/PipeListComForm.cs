@@ -60,6 +60,8 @@ namespace Win.Forms.PipeForms
             gvPipeTypeCom.ValidatingEditor += GridFunctions.ValidateCellValue;
             gvPipeDiaCom.ValidatingEditor += GridFunctions.ValidateCellValue;
             gvFittingValveCom.ValidatingEditor += GridFunctions.ValidateCellValue;
+            gvPipeTypeCom.ValidateRow += GridFunctions.ValidateRowValues;
+            gvFittingValveCom.ValidateRow += GridFunctions.ValidateRowValues;
 
             gvPipeTypeCom.CustomRowCellEdit += GvPipeTypeCom_CustomRowCellEdit;
             gvPipeDiaCom.CustomRowCellEdit += GvPipeDiaCom_CustomRowCellEdit;

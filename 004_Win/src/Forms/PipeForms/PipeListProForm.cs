@@ -66,6 +66,8 @@ namespace Win.Forms.PipeForms
             gvPipeTypePro.ValidatingEditor += GridFunctions.ValidateCellValue;
             gvPipeDiaPro.ValidatingEditor += GridFunctions.ValidateCellValue;
             gvFittingValvePro.ValidatingEditor += GridFunctions.ValidateCellValue;
+            gvPipeTypePro.ValidateRow += GridFunctions.ValidateRowValues;
+            gvPipeDiaPro.ValidateRow += GridFunctions.ValidateRowValues;
 
             gvPipeTypePro.CustomRowCellEdit += GvPipeTypePro_CustomRowCellEdit;
             gvPipeDiaPro.CustomRowCellEdit += GvPipeDiaPro_CustomRowCellEdit;

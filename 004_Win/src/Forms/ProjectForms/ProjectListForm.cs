@@ -55,6 +55,7 @@ namespace Win.Forms.ProjectForms
 
             gvProject.InitNewRow += GvProject_InitNewRow;
             gvProject.ValidatingEditor += GridFunctions.ValidateCellValue;
+            gvProject.ValidateRow += GridFunctions.ValidateRowValues;
             gvProject.RowUpdated += GvProject_RowUpdated;
             gvProject.SelectionChanged += GvProject_SelectionChanged;
 
@@ -131,9 +132,8 @@ namespace Win.Forms.ProjectForms
 
         private void BbiDelete_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // DeleteProjectRow reads the focused row and the Id of the project open in the
-            // calculation window, so it is not called without them.
-            if (gvProject.GetFocusedRow() == null || currentProject == null) return;
+            // DeleteProjectRow reads the focused row, so it is not called without one.
+            if (gvProject.GetFocusedRow() == null) return;
 
             // The list's only button that needs rows is Save to File, so that is the one
             // DeleteProjectRow disables when the last project goes.

@@ -25,8 +25,6 @@ namespace Win.Forms.Reports
             this.chkPrintEdgeFittingValve = new DevExpress.XtraEditors.CheckEdit();
             this.chkPrintNode = new DevExpress.XtraEditors.CheckEdit();
             this.chkPrintPath = new DevExpress.XtraEditors.CheckEdit();
-            this.chkPrintPathSection = new DevExpress.XtraEditors.CheckEdit();
-            this.chkPrintProjectInfoPipePro = new DevExpress.XtraEditors.CheckEdit();
             this.sbtPrint = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.lookUpProject.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcPump)).BeginInit();
@@ -35,8 +33,6 @@ namespace Win.Forms.Reports
             ((System.ComponentModel.ISupportInitialize)(this.chkPrintEdgeFittingValve.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkPrintNode.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkPrintPath.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkPrintPathSection.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkPrintProjectInfoPipePro.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // labelControl1
@@ -127,37 +123,19 @@ namespace Win.Forms.Reports
             this.chkPrintPath.Size = new System.Drawing.Size(190, 20);
             this.chkPrintPath.TabIndex = 5;
             // 
-            // chkPrintPathSection
-            // 
-            this.chkPrintPathSection.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.chkPrintPathSection.Location = new System.Drawing.Point(12, 346);
-            this.chkPrintPathSection.Name = "chkPrintPathSection";
-            this.chkPrintPathSection.Properties.Caption = "Path sections";
-            this.chkPrintPathSection.Size = new System.Drawing.Size(190, 20);
-            this.chkPrintPathSection.TabIndex = 6;
-            // 
-            // chkPrintProjectInfoPipePro
-            // 
-            this.chkPrintProjectInfoPipePro.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.chkPrintProjectInfoPipePro.Location = new System.Drawing.Point(212, 346);
-            this.chkPrintProjectInfoPipePro.Name = "chkPrintProjectInfoPipePro";
-            this.chkPrintProjectInfoPipePro.Properties.Caption = "Project info and pipes";
-            this.chkPrintProjectInfoPipePro.Size = new System.Drawing.Size(190, 20);
-            this.chkPrintProjectInfoPipePro.TabIndex = 7;
-            // 
             // sbtPrint
             // 
             this.sbtPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.sbtPrint.Enabled = false;
-            this.sbtPrint.Location = new System.Drawing.Point(308, 372);
+            this.sbtPrint.Location = new System.Drawing.Point(308, 348);
             this.sbtPrint.Name = "sbtPrint";
             this.sbtPrint.Size = new System.Drawing.Size(100, 25);
-            this.sbtPrint.TabIndex = 8;
+            this.sbtPrint.TabIndex = 6;
             this.sbtPrint.Text = "Print";
             // 
             // BulkReportSelectForm
             // 
-            this.ClientSize = new System.Drawing.Size(420, 409);
+            this.ClientSize = new System.Drawing.Size(420, 385);
             this.Controls.Add(this.labelControl1);
             this.Controls.Add(this.lookUpProject);
             this.Controls.Add(this.gcPump);
@@ -165,8 +143,6 @@ namespace Win.Forms.Reports
             this.Controls.Add(this.chkPrintEdgeFittingValve);
             this.Controls.Add(this.chkPrintNode);
             this.Controls.Add(this.chkPrintPath);
-            this.Controls.Add(this.chkPrintPathSection);
-            this.Controls.Add(this.chkPrintProjectInfoPipePro);
             this.Controls.Add(this.sbtPrint);
             this.Name = "BulkReportSelectForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -178,8 +154,6 @@ namespace Win.Forms.Reports
             ((System.ComponentModel.ISupportInitialize)(this.chkPrintEdgeFittingValve.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkPrintNode.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkPrintPath.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkPrintPathSection.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkPrintProjectInfoPipePro.Properties)).EndInit();
             this.ResumeLayout(false);
         }
 
@@ -193,8 +167,6 @@ namespace Win.Forms.Reports
         private DevExpress.XtraEditors.CheckEdit chkPrintEdgeFittingValve;
         private DevExpress.XtraEditors.CheckEdit chkPrintNode;
         private DevExpress.XtraEditors.CheckEdit chkPrintPath;
-        private DevExpress.XtraEditors.CheckEdit chkPrintPathSection;
-        private DevExpress.XtraEditors.CheckEdit chkPrintProjectInfoPipePro;
         private DevExpress.XtraEditors.SimpleButton sbtPrint;
     }
 }

@@ -61,15 +61,11 @@ namespace Win.Forms.Reports
             chkPrintEdgeFittingValve.DataBindings.Clear();
             chkPrintNode.DataBindings.Clear();
             chkPrintPath.DataBindings.Clear();
-            chkPrintPathSection.DataBindings.Clear();
-            chkPrintProjectInfoPipePro.DataBindings.Clear();
 
             chkPrintOtherPressureDrop.DataBindings.Add("EditValue", selectedProject, "PrintOtherPressureDrop", false, DataSourceUpdateMode.OnPropertyChanged);
             chkPrintEdgeFittingValve.DataBindings.Add("EditValue", selectedProject, "PrintEdgeFittingValve", false, DataSourceUpdateMode.OnPropertyChanged);
             chkPrintNode.DataBindings.Add("EditValue", selectedProject, "PrintNode", false, DataSourceUpdateMode.OnPropertyChanged);
             chkPrintPath.DataBindings.Add("EditValue", selectedProject, "PrintPath", false, DataSourceUpdateMode.OnPropertyChanged);
-            chkPrintPathSection.DataBindings.Add("EditValue", selectedProject, "PrintPathSection", false, DataSourceUpdateMode.OnPropertyChanged);
-            chkPrintProjectInfoPipePro.DataBindings.Add("EditValue", selectedProject, "PrintProjectInfoPipePro", false, DataSourceUpdateMode.OnPropertyChanged);
         }
 
         private void GvPump_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)

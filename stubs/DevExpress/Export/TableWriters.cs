@@ -74,34 +74,76 @@ namespace DevExpress.Export
                 doc.AddMainDocumentPart().Document = new Wp.Document(new Wp.Body(table, new Wp.Paragraph()));
         }
 
-        /// <summary>Landscape A4 pages of a ruled table in Helvetica (a standard PDF font, nothing embedded).</summary>
+        /// <summary>
+        /// Landscape A4 pages of a ruled table in Helvetica (a standard PDF font, nothing embedded, its texts in WinAnsiEncoding):
+        /// a text too wide for its column goes on over more lines and its row grows to its tallest cell.
+        /// </summary>
         public void WritePdf(string path)
         {
-            const float W = 842, H = 595, M = 30, Line = 14, Size = 8;
+            const float W = 842, H = 595, M = 30, Line = 10, Size = 8;
             var all = new[] { Headers }.Concat(Texts).ToList();
-            var widths = Enumerable.Range(0, Headers.Length).Select(c => all.Max(r => (r[c] ?? "").Length) + 2f).ToArray();
-            float scale = (W - 2 * M) / Math.Max(1, widths.Sum());
             var enc = Encoding.GetEncoding(1252);
             string Str(string s) => "(" + (s ?? "").Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)").Replace("\r", " ").Replace("\n", " ") + ")";
-            string Fit(string s, float width) { s = s ?? ""; int max = (int)(width / (Size * 0.5f)); return s.Length > max ? s.Substring(0, Math.Max(0, max - 1)) + "." : s; }
-            int perPage = (int)((H - 2 * M) / Line) - 1;
-            var pages = new List<string>();
-            for (int start = 0; start == 0 || start < Texts.Count; start += perPage)
+            // A little over Helvetica's (and Helvetica-Bold's) widths, so a line never runs past its column.
+            float Width(string s) => Size * s.Sum(ch => " .,:;'!|()[]/-fijlrtI".IndexOf(ch) >= 0 ? 0.4f : "mwMW%@".IndexOf(ch) >= 0 ? 1.02f : char.IsUpper(ch) ? 0.78f : 0.61f);
+            // Each column gets room for its longest word, and the page's rest goes to the columns as their whole texts need more.
+            float[] Widest(params char[] breaks) => Enumerable.Range(0, Headers.Length).Select(c => all.Max(r => (r[c] ?? "").Split(breaks).Max(Width)) + 5).ToArray();
+            float[] words = Widest(' ', '\n'), texts = Widest('\n');
+            float room = W - 2 * M, spare = room - words.Sum(), more = texts.Sum() - words.Sum();
+            var widths = words.Select((w, c) => spare < 0 ? w * room / words.Sum() : w + spare * (more > 0 ? (texts[c] - w) / more : 1f / words.Length)).ToArray();
+            List<string> Wrap(string text, float width)
             {
-                var sb = new StringBuilder("0.5 w\n");
-                var rows = new[] { Headers }.Concat(Texts.Skip(start).Take(perPage)).ToList();
-                for (int r = 0; r < rows.Count; r++)
+                var lines = new List<string>();
+                foreach (var part in (text ?? "").Replace("\r", "").Split('\n'))
                 {
-                    float y = H - M - (r + 1) * Line, x = M;
-                    for (int c = 0; c < Headers.Length; c++)
+                    var line = "";
+                    foreach (var word in part.Split(' '))
                     {
-                        float cw = widths[c] * scale;
-                        sb.Append($"{F(x)} {F(y)} {F(cw)} {F(Line)} re S\nBT /{(r == 0 ? "F2" : "F1")} {F(Size)} Tf {F(x + 2)} {F(y + 4)} Td {Str(Fit(rows[r][c], cw - 4))} Tj ET\n");
-                        x += cw;
+                        var next = line.Length == 0 ? word : line + " " + word;
+                        if (Width(next) <= width) { line = next; continue; }
+                        if (line.Length > 0) lines.Add(line);
+                        line = word;
+                        while (line.Length > 1 && Width(line) > width)
+                        {
+                            int n = line.Length - 1;
+                            while (n > 1 && Width(line.Substring(0, n)) > width) n--;
+                            lines.Add(line.Substring(0, n));
+                            line = line.Substring(n);
+                        }
                     }
+                    lines.Add(line);
                 }
-                pages.Add(sb.ToString());
+                return lines;
             }
+            var rows = all.Select(r => r.Select((t, c) => Wrap(t, widths[c] - 4)).ToList()).ToList();
+            float Height(List<List<string>> row) => row.Select(l => l.Count).DefaultIfEmpty(1).Max() * Line + 4;
+            var pages = new List<string>();
+            StringBuilder sb = null;
+            float y = 0;
+            void Draw(List<List<string>> row, string font)
+            {
+                float h = Height(row), x = M;
+                for (int c = 0; c < row.Count; c++)
+                {
+                    sb.Append($"{F(x)} {F(y - h)} {F(widths[c])} {F(h)} re S\n");
+                    for (int i = 0; i < row[c].Count; i++) sb.Append($"BT /{font} {F(Size)} Tf {F(x + 2)} {F(y - (i + 1) * Line)} Td {Str(row[c][i])} Tj ET\n");
+                    x += widths[c];
+                }
+                y -= h;
+            }
+            for (int r = 1; r == 1 || r < rows.Count; r++)
+            {
+                // A new page (with the header again) when the row does not fit under the rows already on this one.
+                if (sb == null || r < rows.Count && y - Height(rows[r]) < M && y < H - M - Height(rows[0]))
+                {
+                    if (sb != null) pages.Add(sb.ToString());
+                    sb = new StringBuilder("0.5 w\n");
+                    y = H - M;
+                    Draw(rows[0], "F2");
+                }
+                if (r < rows.Count) Draw(rows[r], "F1");
+            }
+            pages.Add(sb.ToString());
             var objs = new List<string> { "<< /Type /Catalog /Pages 2 0 R >>", null,
                 "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>",
                 "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica-Bold /Encoding /WinAnsiEncoding >>" };

@@ -43,6 +43,14 @@ namespace DevExpress.XtraGrid
 
         public static Type PropertyType(object row, string path) => Find(ref row, path)?.PropertyType;
 
+        /// <summary>Whether the (dotted) path names a property of the row's type, whatever the values along it.</summary>
+        public static bool IsField(object row, string path)
+        {
+            var type = row?.GetType();
+            foreach (var part in (path ?? "").Split('.')) type = type == null ? null : TypeDescriptor.GetProperties(type)[part]?.PropertyType;
+            return type != null;
+        }
+
         public static bool CanWrite(object row, string path) => Find(ref row, path) is PropertyDescriptor p && !p.IsReadOnly;
 
         public static void SetValue(object row, string path, object value)
@@ -142,11 +150,11 @@ namespace DevExpress.XtraGrid.Columns
         internal int Order => visibleIndex;
         internal string DisplayCaption => string.IsNullOrEmpty(caption) ? FieldName : caption;
 
-        /// <summary>The cell value of a row: the property value, or the constant of a quoted UnboundExpression.</summary>
+        /// <summary>The cell value of a row: the property value, or (when FieldName is no field of the row) the constant of a quoted UnboundExpression.</summary>
         internal object ValueOf(object row)
         {
             var expr = UnboundExpression?.Trim();
-            return expr != null && expr.Length > 1 && expr[0] == '\'' && expr[expr.Length - 1] == '\''
+            return expr != null && expr.Length > 1 && expr[0] == '\'' && expr[expr.Length - 1] == '\'' && !GridData.IsField(row, FieldName)
                 ? expr.Substring(1, expr.Length - 2) : GridData.GetValue(row, FieldName);
         }
 

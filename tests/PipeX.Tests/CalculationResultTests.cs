@@ -171,7 +171,7 @@ namespace PipeX.Tests
                 Assert.Equal(3, stored.HighVelocityNo);
 
                 var warnings = Ui.Field<Control>(calc, "gcWarnings");
-                Assert.Equal(new[] { "1 HighVelocity", "1 HighUnitFrictionLoss", "2 HighVelocity", "2 HighUnitFrictionLoss", "3 HighVelocity", "3 HighUnitFrictionLoss" },
+                Assert.Equal(new[] { "1 High Velocity", "1 High Unit Friction Loss", "2 High Velocity", "2 High Unit Friction Loss", "3 High Velocity", "3 High Unit Friction Loss" },
                     Shown(warnings).Select(w => w["Section No"] + " " + w["Warning"]));
                 MouseClickCell(Grid(warnings), 2, 0);
                 var marked = new PipexWorker().WarningService.GetList(c => c.Mark, c => c.EdgeCalculation).Single();
@@ -207,7 +207,7 @@ namespace PipeX.Tests
                 Assert.Equal((1.0, false, 4, 0), (stored.HighVelocityLimit, stored.IsHighUnitFrictionLossLimited, stored.HighVelocityNo.Value, stored.HighUnitFrictionLossNo.Value));
                 Assert.Equal("High Velocity Limit:1m/s", Ui.Field<BarButtonItem>(calc, "bbiHighVelocityLimit").Caption);
                 Assert.Equal("High UFL warnings: OFF", Ui.Field<BarButtonItem>(calc, "bbiHighUnitFrictionLimit").Caption);
-                Assert.Equal(new[] { "1 HighVelocity", "2 HighVelocity", "3 HighVelocity", "4 HighVelocity" },
+                Assert.Equal(new[] { "1 High Velocity", "2 High Velocity", "3 High Velocity", "4 High Velocity" },
                     Shown(Ui.Field<Control>(calc, "gcWarnings")).Select(w => w["Section No"] + " " + w["Warning"]));
 
                 Ui.Expect(form =>
@@ -242,7 +242,7 @@ namespace PipeX.Tests
                 Assert.True(EditSummary(calc, "Max Pump Plant Flow", "1.6"));
                 Assert.True(EditSummary(calc, "Notes", "Checked by hand"));
                 Assert.Equal(("155.3029 kPa", "80.0000 %"), (Summary(calc)["Total Calculated Pressure Drop With Safety"], Summary(calc)["Calculated Diversity"]));
-                Assert.True(EditSummary(calc, "System Type", nameof(SystemType.ClosedSystem)));
+                Assert.True(EditSummary(calc, "System Type", "Closed System"));
                 Assert.Equal(("0.0000 kPa", "12.0095 kPa", "14.4114 kPa"), (Summary(calc)["Maximum Static Pressure"],
                     Summary(calc)["Total Calculated Pressure Drop"], Summary(calc)["Total Calculated Pressure Drop With Safety"]));
 

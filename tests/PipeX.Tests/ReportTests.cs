@@ -85,7 +85,7 @@ namespace PipeX.Tests
                 string kPa(double value) => string.Format("{0:0.0000 kPa}", value);
                 Assert.Contains("PROJECT NO | : | PR-11", lines);
                 Assert.Contains("PUMP TAG NO | : | P-11", lines);
-                Assert.Contains("SYSTEM TYPE | : | OpenSystem", lines);
+                Assert.Contains("SYSTEM TYPE | : | Open System", lines);
                 Assert.Contains($"Total Calculated System Flow | {2.5:0.0000 L/s} | Calculated Diversity | {1.6:0.0000 %}", lines);
                 Assert.Contains("Critical Path End Node | 2 | Critical Path HX Node | ", lines);
                 Assert.Contains($"Total Friction Loss | {kPa(section1.TotalFrictionLoss)} | Total Fittings Loss | {kPa(section1.TotalFittingsLoss)}", lines);

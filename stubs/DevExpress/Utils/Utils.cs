@@ -2,6 +2,9 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Utils.Drawing;
 
@@ -68,6 +71,19 @@ namespace DevExpress.Utils
             }
             catch (FormatException) { return null; }
         }
+    }
+
+    /// <summary>The text a value is shown as: an enum member's [Description] (else its name), other values their own text.</summary>
+    internal static class ValueText
+    {
+        public static string Of(object value) =>
+            value is Enum e ? e.GetType().GetField(e.ToString())?.GetCustomAttribute<DescriptionAttribute>()?.Description ?? e.ToString()
+            : value is IFormattable f ? f.ToString(null, CultureInfo.CurrentCulture) : Convert.ToString(value);
+
+        /// <summary>The member of an enum shown as the text, else named by it (ignoring case); throws ArgumentException when none.</summary>
+        public static object ParseEnum(Type type, string text) =>
+            Enum.GetValues(type).Cast<object>().FirstOrDefault(v => string.Equals(Of(v), text.Trim(), StringComparison.OrdinalIgnoreCase))
+            ?? Enum.Parse(type, text.Trim(), true);
     }
 
     public partial class ImageOptions

@@ -127,7 +127,7 @@ namespace DevExpress.XtraEditors
         {
             if (editValue == null) return "";
             var format = editing ? Properties.EditFormat : Properties.DisplayFormat;
-            return format.Format(editValue) ?? (editValue is IFormattable f ? f.ToString(null, CultureInfo.CurrentCulture) : editValue.ToString());
+            return format.Format(editValue) ?? ValueText.Of(editValue);
         }
 
         /// <summary>To be called by the hosted control when the user changed the value.</summary>
@@ -183,7 +183,7 @@ namespace DevExpress.XtraEditors
                     if (type != typeof(decimal) && decimal.Truncate(d) != d) return false;
                     value = Convert.ChangeType(d, type);
                 }
-                else if (type.IsEnum) value = Enum.Parse(type, text.Trim(), true);
+                else if (type.IsEnum) value = ValueText.ParseEnum(type, text);
                 else value = TypeDescriptor.GetConverter(type).ConvertFromString(null, culture, text);
                 return value != null;
             }
@@ -339,7 +339,7 @@ namespace DevExpress.XtraEditors
                 Box.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
                 Box.Enabled = !Properties.ReadOnly;
                 Box.Items.Clear();
-                Box.Items.AddRange(Properties.Items.Select(i => (object)Convert.ToString(i)).ToArray());
+                Box.Items.AddRange(Properties.Items.Select(i => (object)ValueText.Of(i)).ToArray());
                 ShowValue();
             });
         }

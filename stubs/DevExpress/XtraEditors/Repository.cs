@@ -37,7 +37,7 @@ namespace DevExpress.XtraEditors.Repository
         public virtual BaseEdit CreateEditor() => new TextEdit(CopyForEditor<RepositoryItemTextEdit>());
 
         /// <summary>Text shown for a value when it is not being edited (display format, lookup text ...).</summary>
-        public virtual string GetDisplayText(object value) => DisplayFormat.Format(value) ?? Convert.ToString(value);
+        public virtual string GetDisplayText(object value) => DisplayFormat.Format(value) ?? ValueText.Of(value);
 
         /// <summary>A copy that shares the collections and event handlers but not the owning editor.</summary>
         protected T CopyForEditor<T>() where T : RepositoryItem
@@ -131,7 +131,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool PopupSizeable { get; set; }
 
         internal object ValueOf(object row) => Member(row, ValueMember);
-        internal string TextOf(object row) => Convert.ToString(Member(row, DisplayMember));
+        internal string TextOf(object row) => ValueText.Of(Member(row, DisplayMember));
         internal int IndexOfValue(object value) => value == null ? -1 : Rows.FindIndex(r => Equals(ValueOf(r), value));
 
         static object Member(object row, string path)
@@ -149,7 +149,7 @@ namespace DevExpress.XtraEditors.Repository
         public override string GetDisplayText(object value)
         {
             var i = IndexOfValue(value);
-            return i >= 0 ? TextOf(Rows[i]) : value == null ? NullText : Convert.ToString(value);
+            return i >= 0 ? TextOf(Rows[i]) : value == null ? NullText : ValueText.Of(value);
         }
     }
 

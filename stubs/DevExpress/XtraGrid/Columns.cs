@@ -68,7 +68,7 @@ namespace DevExpress.XtraGrid
             if (t.IsInstanceOfType(value) || t == typeof(object)) return value;
             try
             {
-                if (t.IsEnum) return value is string str ? Enum.Parse(t, str.Trim(), true) : Enum.ToObject(t, value);
+                if (t.IsEnum) return value is string str ? ValueText.ParseEnum(t, str) : Enum.ToObject(t, value);
                 if (value is string text && t != typeof(string))
                 {
                     if (t == typeof(double) || t == typeof(float) || t == typeof(decimal))
@@ -82,7 +82,7 @@ namespace DevExpress.XtraGrid
 
         /// <summary>The text a cell shows: through the editor settings, else the value's own text.</summary>
         public static string DisplayText(RepositoryItem item, object value) =>
-            item != null ? item.GetDisplayText(value) ?? "" : value is IFormattable f ? f.ToString(null, CultureInfo.CurrentCulture) : Convert.ToString(value);
+            item != null ? item.GetDisplayText(value) ?? "" : ValueText.Of(value);
     }
 }
 

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using DevExpress.DataAccess.ObjectBinding;
+using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
@@ -164,9 +165,9 @@ namespace DevExpress.XtraReports.UI
         private static string Format(object value, string format)
         {
             if (value == null) return "";
-            if (string.IsNullOrEmpty(format)) return Convert.ToString(value, CultureInfo.CurrentCulture);
+            if (string.IsNullOrEmpty(format)) return ValueText.Of(value);
             try { return string.Format(CultureInfo.CurrentCulture, format, value); }
-            catch (FormatException) { return Convert.ToString(value, CultureInfo.CurrentCulture); }
+            catch (FormatException) { return ValueText.Of(value); }
         }
 
         private static List<object> DetailRows(XtraReportBase level, DetailReportBand sub, object row)

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -49,7 +48,7 @@ namespace DevExpress.XtraVerticalGrid
             grid.EditingControlShowing += (s, e) =>
             {
                 if (e.Control is TextBox box && RowAt(grid.CurrentCell.RowIndex) is BaseRow row)
-                    box.Text = row.Properties.Value is IFormattable f ? f.ToString(null, CultureInfo.CurrentCulture) : Convert.ToString(row.Properties.Value);
+                    box.Text = ValueText.Of(row.Properties.Value);
             };
             grid.CellValidating += OnCellValidating;
             grid.CellEndEdit += OnCellEndEdit;

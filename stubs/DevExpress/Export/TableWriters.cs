@@ -131,17 +131,19 @@ namespace DevExpress.Export
                 }
                 y -= h;
             }
-            for (int r = 1; r == 1 || r < rows.Count; r++)
+            void NewPage()
+            {
+                if (sb != null) pages.Add(sb.ToString());
+                sb = new StringBuilder("0.5 w\n");
+                y = H - M;
+                Draw(rows[0], "F2");
+            }
+            NewPage();
+            foreach (var row in rows.Skip(1))
             {
                 // A new page (with the header again) when the row does not fit under the rows already on this one.
-                if (sb == null || r < rows.Count && y - Height(rows[r]) < M && y < H - M - Height(rows[0]))
-                {
-                    if (sb != null) pages.Add(sb.ToString());
-                    sb = new StringBuilder("0.5 w\n");
-                    y = H - M;
-                    Draw(rows[0], "F2");
-                }
-                if (r < rows.Count) Draw(rows[r], "F1");
+                if (y - Height(row) < M && y < H - M - Height(rows[0])) NewPage();
+                Draw(row, "F1");
             }
             pages.Add(sb.ToString());
             var objs = new List<string> { "<< /Type /Catalog /Pages 2 0 R >>", null,

@@ -206,7 +206,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 ValidateRow?.Invoke(this, args);
                 if (args.Valid)
                 {
-                    RaiseRowUpdated(Rows.IndexOf(row), row);
+                    RaiseRowUpdated(args.RowHandle, row);
                     return;
                 }
                 MessageBox.Show(GridControl?.FindForm(), string.IsNullOrEmpty(args.ErrorText) ? "Invalid row" : args.ErrorText, "Invalid row", MessageBoxButtons.OK, MessageBoxIcon.Error);

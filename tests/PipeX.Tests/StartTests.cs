@@ -1,5 +1,7 @@
 using BLL.Workers;
 using DevExpress.LookAndFeel;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Entities.Model;
 using System.Collections.Generic;
 using System.Linq;
@@ -48,15 +50,27 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = DataLayerTests.AddPumpWithSection(new PipexWorker());
+                var other = DataLayerTests.AddPumpWithSection(new PipexWorker());
                 var main = new MainForm();
                 main.Show();
                 Ui.Pump();
+                var gvRecentPumps = (GridView)Ui.Field<GridControl>(main, "gcRecentPumps").MainView;
+                void OpenRecent(Pump recent)
+                {
+                    gvRecentPumps.FocusedRowHandle = Enumerable.Range(0, gvRecentPumps.RowCount).Single(i => ((Pump)gvRecentPumps.GetRow(i)).Id == recent.Id);
+                    Ui.ClickItem(main, "bbiOpenRecentPump");
+                    Ui.Pump();
+                }
 
-                Ui.ClickItem(main, "bbiOpenRecentPump");
-                Ui.Pump();
-
+                OpenRecent(pump);
                 var calculation = Application.OpenForms.OfType<MainCalculationForm>().Single();
                 Assert.Equal(pump.Id, Ui.Field<Pump>(calculation, "currentPump").Id);
+
+                // With the calculation window open, the pump opens in it and no flag is left set.
+                OpenRecent(other);
+                Assert.Same(calculation, Application.OpenForms.OfType<MainCalculationForm>().Single());
+                Assert.Equal(other.Id, Ui.Field<Pump>(calculation, "currentPump").Id);
+                Assert.False(main.recentPumpSelected);
             });
         }
 

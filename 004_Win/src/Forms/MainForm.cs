@@ -41,7 +41,9 @@ namespace Win.Forms
         {
             if (_calculationForm != null && !_calculationForm.IsDisposed)
             {
+                // New Pump and Open Recent Pump act in the open window: its Select Pump reads their flags.
                 _calculationForm.Activate();
+                _calculationForm.bbiSelectPump.PerformClick();
                 return;
             }
             _calculationForm = new MainCalculationForm(this);

@@ -94,7 +94,7 @@ namespace Win.Forms.CalculationForms
         private BarButtonItem bbiPumps;
         private RibbonPage ribbonPage3;
         private RibbonPageGroup ribbonPageGroup4;
-        private BarButtonItem bbiSelectPump;
+        internal BarButtonItem bbiSelectPump;
         private BarButtonItem bbiReportViewer;
         private RibbonPage ribbonPage4;
         private RibbonPageGroup ribbonPageGroup7;

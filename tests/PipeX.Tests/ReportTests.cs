@@ -185,6 +185,10 @@ namespace PipeX.Tests
             {
                 Ui.ClearDatabase();
                 var pump = AddReportPump();
+                var setup = new PipexWorker();
+                var otherProject = setup.ProjectService.Add(new Project { ProjectNo = "PR-12", ProjectName = "Other" });
+                setup.PumpService.Add(new Pump { ProjectId = otherProject.Id, PumpTagNo = "P-12", HighVelocityLimit = 3, LowVelocityLimit = 0.1, HighUnitFrictionLossLimit = 4000, LowUnitFrictionLossLimit = 1, DefaultRoughness = 0.045 });
+                setup.Commit();
                 var calculation = Ui.OpenCalculation(pump);
                 Ui.Field<BarButtonItem>(calculation, "bbiBulkReport").PerformClick();
                 var bulk = Application.OpenForms.OfType<BulkReportSelectForm>().Single();
@@ -205,6 +209,20 @@ namespace PipeX.Tests
                 var project = new PipexWorker().ProjectService.Get(c => c.ProjectNo == "PR-11");
                 Assert.True(project.PrintNode && project.PrintPath);
                 Assert.False(project.PrintOtherPressureDrop || project.PrintEdgeFittingValve || project.PrintPathSection);
+
+                // Another project picked and printed keeps its own flags, and leaves the first one's as they were.
+                Ui.All(bulk).OfType<LookUpEdit>().Single().ItemIndex = 1;
+                Assert.False(Flag("chkPrintNode").Checked);
+                Flag("chkPrintEdgeFittingValve").Checked = true;
+                for (int i = 0; i < 3; i++)
+                    Ui.Expect(form => form.Close());
+                Ui.Click(bulk, "Print");
+                Ui.Pump();
+
+                bool[] PrintFlags(Project picked) => new PipexWorker().ProjectService.GetList(c => c.Id == picked.Id)
+                    .SelectMany(c => new[] { c.PrintOtherPressureDrop, c.PrintEdgeFittingValve, c.PrintNode, c.PrintPath }).ToArray();
+                Assert.Equal(new[] { false, false, true, true }, PrintFlags(project));
+                Assert.Equal(new[] { false, true, false, false }, PrintFlags(otherProject));
             });
         }
     }

@@ -18,12 +18,14 @@ namespace Win.Forms.Reports
     public partial class BulkReportSelectForm : DevExpress.XtraEditors.XtraForm
     {
         private readonly PipexWorker worker = new PipexWorker();
+        private readonly BindingSource printFlags = new BindingSource { DataSource = typeof(Project) };
         private bool _saveFormTemplate;
 
         public BulkReportSelectForm()
         {
             InitializeComponent();
             LookUpProjectAssignData();
+            EditorsBinding();
             EventsLoad();
         }
 
@@ -49,23 +51,19 @@ namespace Win.Forms.Reports
             if (!(lookUpProject.GetSelectedDataRow() is Project selectedProject)) return;
 
             ListFunctions.GetAllPumpsOfSelectedProject(worker, selectedProject, gcPump);
-            EditorsBinding(selectedProject);
+            printFlags.DataSource = selectedProject;
         }
 
         /// <summary>
         /// The check boxes write straight to the chosen project's Print flags; Print saves them.
+        /// They are bound once, through printFlags, which is pointed at each project picked.
         /// </summary>
-        private void EditorsBinding(Project selectedProject)
+        private void EditorsBinding()
         {
-            chkPrintOtherPressureDrop.DataBindings.Clear();
-            chkPrintEdgeFittingValve.DataBindings.Clear();
-            chkPrintNode.DataBindings.Clear();
-            chkPrintPath.DataBindings.Clear();
-
-            chkPrintOtherPressureDrop.DataBindings.Add("EditValue", selectedProject, "PrintOtherPressureDrop", false, DataSourceUpdateMode.OnPropertyChanged);
-            chkPrintEdgeFittingValve.DataBindings.Add("EditValue", selectedProject, "PrintEdgeFittingValve", false, DataSourceUpdateMode.OnPropertyChanged);
-            chkPrintNode.DataBindings.Add("EditValue", selectedProject, "PrintNode", false, DataSourceUpdateMode.OnPropertyChanged);
-            chkPrintPath.DataBindings.Add("EditValue", selectedProject, "PrintPath", false, DataSourceUpdateMode.OnPropertyChanged);
+            chkPrintOtherPressureDrop.DataBindings.Add("EditValue", printFlags, "PrintOtherPressureDrop", false, DataSourceUpdateMode.OnPropertyChanged);
+            chkPrintEdgeFittingValve.DataBindings.Add("EditValue", printFlags, "PrintEdgeFittingValve", false, DataSourceUpdateMode.OnPropertyChanged);
+            chkPrintNode.DataBindings.Add("EditValue", printFlags, "PrintNode", false, DataSourceUpdateMode.OnPropertyChanged);
+            chkPrintPath.DataBindings.Add("EditValue", printFlags, "PrintPath", false, DataSourceUpdateMode.OnPropertyChanged);
         }
 
         private void GvPump_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)

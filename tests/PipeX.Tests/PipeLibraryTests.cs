@@ -136,21 +136,29 @@ namespace PipeX.Tests
                 Assert.True(EditCell(gcType, 0, "PipeName", "Steel"));
                 Leave(gcType, gcDia);
 
-                Ui.Expect(entry =>
+                foreach (var nominalDia in new[] { 50d, 65d })
                 {
-                    Ui.Field<TextEdit>(entry, "txtNominalDia").EditValue = 50d;
-                    Ui.Field<TextEdit>(entry, "txtInnerDia").EditValue = 52.5;
-                    Ui.Click(entry, "Save");
-                });
-                Ui.ClickItem(form, "bbiAddPipeDia");
+                    Ui.Expect(entry =>
+                    {
+                        Ui.Field<TextEdit>(entry, "txtNominalDia").EditValue = nominalDia;
+                        Ui.Field<TextEdit>(entry, "txtInnerDia").EditValue = nominalDia + 2.5;
+                        Ui.Click(entry, "Save");
+                    });
+                    Ui.ClickItem(form, "bbiAddPipeDia");
+                }
 
+                ((GridView)gcDia.MainView).FocusedRowHandle = 0;
                 Ui.ClickItem(form, "bbiAddFittingValve");
                 Assert.True(EditCell(gcFit, 0, "FittingValveType", "Elbow90"));
                 Assert.True(EditCell(gcFit, 0, "Kcoefficient", "0.75"));
-                Leave(gcFit, gcType);
+                // A click on the other diameter leaves the fitting grid, which posts the new fitting first.
+                Grid(gcDia).Focus();
+                Grid(gcDia).CurrentCell = Grid(gcDia).Rows[1].Cells[0];
+                Ui.Pump();
+                ((GridView)gcDia.MainView).FocusedRowHandle = 0;
 
                 var reader = new PipexWorker();
-                var dia = reader.PipeDiaService.Get(c => c.PipeType.PipeName == "Steel");
+                var dia = reader.PipeDiaService.Get(c => c.PipeType.PipeName == "Steel" && c.NominalDia == 50);
                 Assert.Equal(52.5, dia.InnerDia);
                 var fitting = reader.FittingValveService.Get(c => c.PipeDiaId == dia.Id);
                 Assert.Equal("Elbow90", fitting.FittingValveType);
@@ -395,6 +403,7 @@ namespace PipeX.Tests
                     Ui.Expect("OK", messages);
                     Leave(gcDia, gcType);
                     Assert.Equal(1, ((GridView)gcDia.MainView).RowCount);
+                    Assert.Equal(1, ((GridView)Ui.Field<GridControl>(form, "gcFittingValvePro").MainView).RowCount);
                     Command(gcDia, 0, last: false);
                 });
 

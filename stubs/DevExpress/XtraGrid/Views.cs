@@ -212,8 +212,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 MessageBox.Show(GridControl?.FindForm(), string.IsNullOrEmpty(args.ErrorText) ? "Invalid row" : args.ErrorText, "Invalid row", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             Rows.Remove(row);
+            var prev = focused;
             if (focused >= Rows.Count) focused = Rows.Count > 0 ? Rows.Count - 1 : InvalidRowHandle;
             LayoutChanged();
+            if (focused != prev) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
         }
 
         internal virtual void PostUpdateCurrentRow() => UpdateCurrentRow();

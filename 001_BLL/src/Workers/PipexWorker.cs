@@ -76,7 +76,7 @@ namespace BLL.Workers
         public PipexWorker(string connectionString = null)
         {
             // Created before the managers because each manager receives this same instance.
-            _uow = new PipexUnitOfWork(null);
+            _uow = new PipexUnitOfWork(connectionString);
             ProjectService = new ProjectManager(_uow);
             PumpService = new PumpManager(_uow);
             PipeTypeService = new PipeTypeManager(_uow);

@@ -36,11 +36,17 @@ namespace PipeX.Tests
         }
 
         [Fact]
-        public void Friction_factor_follows_the_laminar_rule_below_Reynolds_2300_and_is_zero_without_a_diameter()
+        public void Friction_factor_follows_the_laminar_rule_below_Reynolds_2300_runs_on_from_it_above_and_is_zero_without_a_diameter_or_flow()
         {
             var edge = new EdgeCalculation { EdgePipeDiaPro = new PipeDiaPro { InnerDia = 50 }, Flow = 0.001, Temperature = 20, Roughness = 0.045 };
             Assert.True(edge.Reynolds < 2300);
             Assert.Equal(64 / edge.Reynolds, edge.DarcyCoeff, 9);
+
+            edge.Flow = 0.0894;
+            Assert.InRange(edge.Reynolds, 2300, 2301);
+            Assert.Equal(64 / 2300.0, edge.DarcyCoeff, 4);
+            edge.Flow = 0;
+            Assert.Equal(0, edge.DarcyCoeff);
 
             var noDia = new EdgeCalculation { Flow = 3600, Roughness = 0.045 };
             Assert.Equal(0, noDia.DarcyCoeff);

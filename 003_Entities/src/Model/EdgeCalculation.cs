@@ -202,12 +202,12 @@ namespace Entities.Model
                 }
                 else if (Reynolds >= 2300 && Reynolds < 3500)
                 {
-                    // Blends linearly over the 1200 wide band. The laminar weight is 0, so the
-                    // value rises from 0 at 2300 to the full turbulent value at 3500.
-                    darcyCoeff = (0 * (3500 - Reynolds) + 1 / Math.Pow(2 * Math.Log10(RelativeRoughness / 3.71 + (3 - 0.1 * Math.Log10(RelativeRoughness)) * (Math.Log10(Reynolds) / Reynolds)), 2) * (Reynolds - 2300)) / 1200;
+                    // Blends linearly over the 1200 wide band, from the laminar value at 2300 to
+                    // the full turbulent value at 3500.
+                    darcyCoeff = (64 / Reynolds * (3500 - Reynolds) + 1 / Math.Pow(2 * Math.Log10(RelativeRoughness / 3.71 + (3 - 0.1 * Math.Log10(RelativeRoughness)) * (Math.Log10(Reynolds) / Reynolds)), 2) * (Reynolds - 2300)) / 1200;
                     return darcyCoeff;
                 }
-                else if (Reynolds < 2300)
+                else if (Reynolds > 0 && Reynolds < 2300)
                 {
                     darcyCoeff = 64 / Reynolds;
                     return darcyCoeff;

@@ -116,6 +116,7 @@ namespace Win.Forms.CalculationForms
             // The selected data row is the PipeDiaPro entity from the list loaded for the current
             // pipe type, which gives its InnerDia and Id without another query.
             var pipeDiaPro = (PipeDiaPro)led.GetSelectedDataRow();
+            if (pipeDiaPro == null) return;
 
             //Target for other columns                             
             innerDiaRealEditor.EditValue = pipeDiaPro.InnerDia;

@@ -117,6 +117,9 @@ namespace PipeX.Tests
                         Until(() => Equals(tag.EditValue, "New Pump"));
                         tag.InvalidValue += (s, e) => errors.Add(e.ErrorText);
                         tag.EditValue = "P-1";
+                        var flow = Editor<TextEdit>(entry, "txtMaxDutyFlow");
+                        flow.InvalidValue += (s, e) => errors.Add(e.ErrorText);
+                        flow.Text = "";
                         Press(entry, "Save");
                         stayedOpen = entry.Visible;
                         Ui.Click(entry, "Cancel");
@@ -136,7 +139,7 @@ namespace PipeX.Tests
                 Rethrow();
 
                 Assert.True(stayedOpen);
-                Assert.Contains(WarningMessages.NumberDuplicated, errors);
+                Assert.Equal(new[] { WarningMessages.NumberDuplicated, WarningMessages.InvalidFlow }, errors);
                 var pump = new PipexWorker().PumpService.GetList(c => c.ProjectId == project.Id).Single();
                 Assert.Equal("P-1", pump.PumpTagNo);
                 Assert.Equal(12.5, pump.DutyFlowPerPump);

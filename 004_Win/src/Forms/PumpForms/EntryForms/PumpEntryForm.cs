@@ -285,7 +285,11 @@ namespace Win.Forms.PumpForms.EntryForms
         {
             TextEdit edit = sender as TextEdit;
             // Flow is accepted from 0 to 1000000, both ends inclusive. Zero is allowed.
-            if ((double)edit.EditValue > 1000000 || (double)edit.EditValue < 0)
+            if (Convert.ToString(edit.EditValue) == string.Empty)
+            {
+                e.Cancel = true;
+            }
+            else if ((double)edit.EditValue > 1000000 || (double)edit.EditValue < 0)
             {
                 e.Cancel = true;
             }
@@ -300,7 +304,11 @@ namespace Win.Forms.PumpForms.EntryForms
         {
             TextEdit edit = sender as TextEdit;
             // This uses the same inclusive 0 to 1000000 range as the duty flow.
-            if ((double)edit.EditValue > 1000000 || (double)edit.EditValue < 0)
+            if (Convert.ToString(edit.EditValue) == string.Empty)
+            {
+                e.Cancel = true;
+            }
+            else if ((double)edit.EditValue > 1000000 || (double)edit.EditValue < 0)
             {
                 e.Cancel = true;
             }

@@ -317,6 +317,17 @@ namespace PipeX.Tests
                 Ui.ClickItem(calc, "bbiCmdColumnReset");
                 Assert.True(cmd.Visible);
                 Assert.Contains("column1=\"True\"", File.ReadAllText(Directory.GetFiles(Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), "*PipeListProForm_cmdbtn.xml", SearchOption.AllDirectories).Single()));
+
+                // A window file cut off after its Location is reported, and the window opens where the designer put it.
+                Ui.Expect("Yes");
+                Application.OpenForms.OfType<MainForm>().Single().bbiCloseCalculation.PerformClick();
+                Ui.Pump();
+                var location = Directory.GetFiles(Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), "*MainCalculationForm_location.xml", SearchOption.AllDirectories).Single();
+                File.WriteAllText(location, File.ReadAllText(location).Split(new[] { "<FormSize" }, StringSplitOptions.None)[0]);
+                Ui.Expect("OK", messages);
+                calc = Ui.OpenCalculation(pump);
+                Assert.Equal(2, messages.Count);
+                Assert.NotEqual((30, 40), (calc.Left, calc.Top));
             });
         }
 

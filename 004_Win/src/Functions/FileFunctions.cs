@@ -308,6 +308,7 @@ namespace Win.Functions
             }
             catch (Exception ex)
             {
+                tmpitems.Clear();
                 XtraMessageBox.Show(ex.Message);
             }
 

@@ -243,12 +243,12 @@ namespace PipeX.Tests
                 Assert.True(EditSummary(calc, "Notes", "Checked by hand"));
                 Assert.Equal(("155.3029 kPa", "80.0000 %"), (Summary(calc)["Total Calculated Pressure Drop With Safety"], Summary(calc)["Calculated Diversity"]));
                 Assert.True(EditSummary(calc, "System Type", "Closed System"));
-                Assert.Equal(("0.0000 kPa", "12.0095 kPa", "14.4114 kPa"), (Summary(calc)["Maximum Static Pressure"],
+                Assert.Equal(("117.4096 kPa", "131.5088 kPa", "157.8105 kPa"), (Summary(calc)["Maximum Static Pressure"],
                     Summary(calc)["Total Calculated Pressure Drop"], Summary(calc)["Total Calculated Pressure Drop With Safety"]));
 
                 var stored = new PipexWorker().PumpService.Get(c => c.Id == pump.Id);
                 Assert.Equal((20.0, 1.6, "Checked by hand", SystemType.ClosedSystem), (stored.Safety, stored.TotalPumpPlantFlow, stored.Note, stored.SystemType));
-                Assert.Equal(14.411409, stored.TotalCalculatedPressureDropWithSafety, 5);
+                Assert.Equal(157.810503, stored.TotalCalculatedPressureDropWithSafety, 5);
             });
         }
 
@@ -414,6 +414,10 @@ namespace PipeX.Tests
             Ui.ClearDatabase();
             var worker = new PipexWorker();
             var pump = AddClosedPump(worker);
+            // A bypass from node 2 straight to the end is shorter, but the path must still pass its heat exchanger.
+            Guid NodeId(int no) => worker.NodeService.Get(c => c.PumpId == pump.Id && c.NodeNo == no).Id;
+            worker.EdgeCalculationService.Add(new EdgeCalculation { PumpId = pump.Id, EdgeNo = 5, StartNodeId = NodeId(2), EndNodeId = NodeId(5), Roughness = 0.045 });
+            worker.Commit();
 
             BuildPaths(worker, pump);
 

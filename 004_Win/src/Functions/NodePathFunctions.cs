@@ -72,8 +72,13 @@ namespace Win.Functions
 
                     // The search is rerun on every pass because the graph shrinks as step vertices
                     // are removed.
-                    var tryGetPaths = graph.ShortestPathsDijkstra(edgeWeight, startNodeValue);
                     int vertex = item.EndNode.NodeNo;
+                    if (!graph.ContainsVertex(vertex))
+                    {
+                        continue;
+                    }
+                    var tryGetPaths = graph.ShortestPathsDijkstra(edgeWeight, startNodeValue);
+                    var tryGetPathsFromStep = graph.ShortestPathsDijkstra(edgeWeight, vertex);
 
                     // The target is always the first terminal node found, so every closed-loop
                     // path ends at that same node.
@@ -81,8 +86,9 @@ namespace Win.Functions
 
                     // If the terminal can no longer be reached, this step gets no path and the
                     // loop moves on.
-                    if (tryGetPaths(endNodeValue, out var pathsDij))
+                    if (tryGetPaths(vertex, out var pathsToStep) && tryGetPathsFromStep(endNodeValue, out var pathsFromStep))
                     {
+                        var pathsDij = pathsToStep.Concat(pathsFromStep).ToList();
                         foreach (var edge in pathsDij)
                         {
                             var edgeCalculation = edges.Where(c => c.StartNode.NodeNo == edge.Source && c.EndNode.NodeNo == edge.Target).FirstOrDefault();

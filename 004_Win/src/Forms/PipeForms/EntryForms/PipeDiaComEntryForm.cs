@@ -16,7 +16,7 @@ namespace Win.Forms.PipeForms.EntryForms
     {
         #region declarations
 
-        private readonly PipexWorker worker = new PipexWorker((string)null);
+        private readonly PipexWorker worker = new PipexWorker(null);
         internal readonly PipeDia newPipeDiaCom = new PipeDia();
         private readonly PipeType focusedPipeTypeCom;
         public bool IsPipeDiaComAdded;
